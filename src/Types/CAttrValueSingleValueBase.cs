@@ -1,0 +1,62 @@
+using System;
+using DeviceDriverAccess;
+using log4net;
+using Types;
+
+namespace DeviceDriver.Types 
+{
+	/// <summary>
+	/// Summary description for CAttrValueSingleValueBase.
+	/// </summary>
+	public abstract class CAttrValueSingleValueBase : CAttributeValueBase, 
+        IAttrVariableType, IAttrValueSingleValueBase 
+	{
+        /// <summary>
+        /// Returns the stored value boxed as a ValueType, so a caller can read any subclass without
+        /// knowing the concrete type.
+        /// </summary>
+        public abstract ValueType GetValueAnyType();
+        public abstract string GetValueString();
+
+        protected override void RefClone() 
+        {
+            base.RefClone();
+        }
+
+        // has to be public to be seen by QueryInterface
+        public short GetEnumerators() 
+        {
+			CDeviceDriver.Fail("not implemented",log);
+			return (short)0;
+		}
+
+        public virtual int GetByteSize() 
+        {
+			CDeviceDriver.Fail("not implemented",log);
+			return 0;
+		}
+
+		public short GetRanges() 
+        {
+			CDeviceDriver.Fail("not implemented",log);
+			return (short) 0;
+		}
+
+        /// <summary>
+        /// The keyword new hides object.GetType. A call made through an object reference still
+        /// returns the runtime type; only calls made through this class or a subclass reach these
+        /// overrides.
+        /// </summary>
+        public virtual new System.Type GetType() 
+        {
+			CDeviceDriver.Fail("not implemented",log);
+			return base.GetType();
+		}
+
+        public virtual tParamType GetBaseType() 
+        {
+			CDeviceDriver.Fail("not implemented",log);
+			return (tParamType)(0);
+        }
+	}
+}
