@@ -1,4 +1,3 @@
-using DeviceDriver.DataAccess;
 using Types;
 
 namespace DeviceDriver.Types
