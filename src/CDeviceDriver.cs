@@ -5,10 +5,28 @@ using DeviceDriverAccess;
 namespace DeviceDriver
 {
 	/// <summary>
-	/// The device driver.
+	/// The device driver: creates the device interaction and the attribute computation, joins
+	/// them and hands both to the host.
 	/// </summary>
 	public class CDeviceDriver : IDeviceDriver
 	{
+		public CDeviceDriver(ISDKModule sdkModule)
+		{
+			DeviceInteraction = new DeviceDriver.DeviceInteraction.CProducerConsumer();
+			AttributeComputation = new DeviceDriver.AttributeComputation.CProducerConsumer(DeviceInteraction, sdkModule);
+			DeviceInteraction.AttributeComputationProdCons = AttributeComputation;
+		}
+
+		/// <summary>
+		/// The parameters of both data sets.
+		/// </summary>
+		public DeviceDriver.DeviceInteraction.CProducerConsumer DeviceInteraction { get; private set; }
+
+		/// <summary>
+		/// The attributes: their values, observers and the DD methods.
+		/// </summary>
+		public DeviceDriver.AttributeComputation.CProducerConsumer AttributeComputation { get; private set; }
+
 		/// <summary>
 		/// Reports a function that does not work here; the caller goes on.
 		/// </summary>

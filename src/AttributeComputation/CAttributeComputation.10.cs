@@ -5,18 +5,12 @@ using Types;
 using DeviceDriver.Types;
 using DeviceDriver.AttributeComputation;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.Communication;
 
 namespace DeviceDriver.AttributeComputation
 {
   public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
   {
 
-    /// <summary>
-    /// Source of every device parameter value read by the handling computations below. All of them
-    /// use it through the instance passed in as me.
-    /// </summary>
-    private CProducerConsumer m_DeviceInteraction;
 
 
     /*******************************************************************************

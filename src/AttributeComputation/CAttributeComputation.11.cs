@@ -1,14 +1,7 @@
 using System;
 using Types;
-using DeviceDriver.TrexClient;
-using DeviceDriver.DeviceAttributes;
-using DeviceDriver.DeviceParameters;
-using DeviceDriver.DeviceAccess;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.MethodsAutomatic;
-using DeviceDriver.DebuggerLayer;
 using DeviceDriver.Types;
-using DeviceDriver.DD;
 using DeviceDriver;
 
 namespace DeviceDriver.AttributeComputation

@@ -2,7 +2,6 @@ using DeviceDriver.Types;
 using Types;
 using DeviceDriver;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.MethodHandling;
 using DeviceDriver.AttributeComputation;
 using log4net;
 

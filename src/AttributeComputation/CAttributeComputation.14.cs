@@ -180,11 +180,11 @@ private static void StartCompute_attrIdx_DTMObjects_0_UNIT3_VOLFLOW_SCON_UNITREL
         
       }
     }
-    else if (me.m_DeviceInteraction.RefreshMode != CProducerConsumer.RefreshModeEnum.AutomaticLocalRefresh)
+    else if (me.m_DeviceInteraction.RefreshMode != DevMode.DEV_MODE_MONITORED)
     {
       // Online values are not converted locally. Destroying the cached values forces them to be
       // read again from the device, which already reports them in the new unit. Under
-      // AutomaticLocalRefresh this is skipped.
+      // DEV_MODE_MONITORED this is skipped.
       me.m_DeviceInteraction.Destroy(eParamIdx.idxParam_SConTB_0_PARAM18_MEASVARTARGVOLFLOW, idx);
       me.m_DeviceInteraction.Destroy(eParamIdx.idxParam_SConTB_0_PARAM20_MEASVARCARRVOLFLOW, idx);
       me.m_DeviceInteraction.Destroy(eParamIdx.idxParam_MIDAdvDiagTB_0_PARAM91_MAINTMIDFACREFVALVOLFLOW, idx);
@@ -289,7 +289,7 @@ private static void StartCompute_attrIdx_DTMObjects_0_UNIT4_CONDUCTIVITY_SCON_UN
         
       }
     }
-    else if (me.m_DeviceInteraction.RefreshMode != CProducerConsumer.RefreshModeEnum.AutomaticLocalRefresh)
+    else if (me.m_DeviceInteraction.RefreshMode != DevMode.DEV_MODE_MONITORED)
     {
       // Online, the cached conductivity value is dropped so it is read again in the new unit.
       me.m_DeviceInteraction.Destroy(eParamIdx.idxParam_MidTB_0_PARAM21_MEASVARCONDUCTIVITY, idx);
@@ -375,7 +375,7 @@ private static void StartCompute_attrIdx_DTMObjects_0_UNIT5_PROCPARALOWFLOWCUTON
         
       }
     }
-    else if (me.m_DeviceInteraction.RefreshMode != CProducerConsumer.RefreshModeEnum.AutomaticLocalRefresh)
+    else if (me.m_DeviceInteraction.RefreshMode != DevMode.DEV_MODE_MONITORED)
     {
       // Online, the cut-off value is dropped so the device supplies it in the new unit.
       me.m_DeviceInteraction.Destroy(eParamIdx.idxParam_MidTB_0_PARAM33_PROCPARALOWFLOWCUTONVAL, idx);
@@ -459,7 +459,7 @@ private static void StartCompute_attrIdx_DTMObjects_0_UNIT6_SUPERVISIONSIMVAL_UN
         
       }
     }
-    else if (me.m_DeviceInteraction.RefreshMode != CProducerConsumer.RefreshModeEnum.AutomaticLocalRefresh)
+    else if (me.m_DeviceInteraction.RefreshMode != DevMode.DEV_MODE_MONITORED)
     {
       // Online, the cached simulation value is dropped so it is read again in the new unit.
       me.m_DeviceInteraction.Destroy(eParamIdx.idxParam_MidTB_0_PARAM66_SUPERVISIONSIMVAL, idx);
@@ -472,6 +472,47 @@ private static void StartCompute_attrIdx_DTMObjects_0_UNIT6_SUPERVISIONSIMVAL_UN
   // Observers are always informed so the displayed unit tracks attr.
   me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.k_Status_inform_d);
   me.AttributeInformObservers(attr, idx);
+  
+}
+
+/// <summary>
+/// Unit lookup for the simulation value of the supervision function, read from that value's own
+/// unit parameter.
+/// </summary>
+private static void StartCompute_attrIdx_DTMObjects_0_UNIT6_SUPERVISIONSIMVAL_UNITREL_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr,  global::Types.eOnOfflineIdx idx, bool informObserver, ref ushort newUnit, ref ushort oldUnit)
+{
+  CAttrValueEnum1 a;
+  newUnit = 0;
+  
+  a = (CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_MidTB_0_PARAM67_SUPERVISIONSIMVAL_UNIT, idx);
+  uint devVar_a = a.value;
+    
+  eAttributeIdx devVar_b = CAttributeIdTable.GetTLOAttributeId (0x33f, 8);
+
+  if (Attribute_const [(int)devVar_b].StartCompute!=null) Attribute_const [(int)devVar_b].StartCompute (me, devVar_b, idx);
+  
+  CAttrValueEnumList devVar_c = (CAttrValueEnumList) me.AttributeGetValue (devVar_b, idx);
+  
+  int devVar_d = devVar_c.GetItem_ItemNo(devVar_a);
+
+  if (devVar_d != -1)
+  {
+    eAttributeIdx devVar_e = (eAttributeIdx) devVar_c.GetItem_Label((ushort)devVar_d);
+
+    CAttrValueStringId devVar_f = (CAttrValueStringId) me.AttributeGetValue (devVar_e, idx);
+    
+    newUnit = devVar_f.value;
+  }
+  
+  oldUnit = ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value;
+
+  ((CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = newUnit;
+  
+  if (informObserver)
+  {
+    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.k_Status_inform_d);
+    me.AttributeInformObservers(attr, idx);
+  }
   
 }
 

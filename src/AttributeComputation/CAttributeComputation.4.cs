@@ -1,17 +1,11 @@
 namespace DeviceDriver.AttributeComputation
 {
-    using DataObject;
-    using console;
-    using debug;
-    using manager;
     using DeviceDriver.Types;
     using Types;
     using DeviceDriver.DeviceInteraction;
-    using debugStringBuilder = debug.CStringBuilder;
 
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
-        private  CProducerConsumer m_DeviceInteraction;
         /// <summary>
         /// Decides whether the SIMULATE value may be edited, for the online or offline data set
         /// chosen by idx. Every parameter below is read with the same idx, so an offline check

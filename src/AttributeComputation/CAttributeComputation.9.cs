@@ -1,8 +1,5 @@
 using Types;
-using AttributeComputation;
-using DeviceInteraction;
 using DeviceDriver.Types;
-using FC_Message;
 
 #pragma warning disable 1591
 

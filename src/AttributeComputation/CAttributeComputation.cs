@@ -1,14 +1,6 @@
 using System;
 using Types;
-using EDD;
-using EDDLoad;
-using DeviceDriver.DataModel;
-using DeviceDriver.Test_ExecutionFramework;
 using DeviceDriver.Types;
-using DebugTrace;
-using DeviceDriver.DeviceIdentification;
-using DeviceDriver.CommunicationInterface;
-using DeviceDriver.ARP;
 using System.Xml.Serialization;
 
 namespace DeviceDriver.AttributeComputation
@@ -111,11 +103,9 @@ CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.e
         }
         private static void StartCompute_attrIdx_MIDAdvDiagTB_0_PARAM42_MAINTMIDFACREFVALCOATINGE2_cil_constant_unit_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
-            // The detection and warning-mode tests are inverted compared with the first coating
-            // warning level. Coating detection must be 0 and warning mode nonzero. With version 1,
-            // detection 0 and warning mode 1, this method stores id 6 while the first
-            // warning-level method stores id 5.
-            if (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_MIDAdvDiagTB_0_PARAM13_VERSIONINFOFCHIPADVDIG, idx))).value == 1 && ((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_MIDAdvDiagTB_0_PARAM21_MAINTMIDCOATINGDETECTION, idx))).value == 0 && ((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_MIDAdvDiagTB_0_PARAM16_MAINTMIDWARNINGMODE, idx))).value != 0)
+            // Same tests as the first coating warning level: coating detection nonzero and warning
+            // mode 0.
+            if (((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_MIDAdvDiagTB_0_PARAM13_VERSIONINFOFCHIPADVDIG, idx))).value == 1 && ((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_MIDAdvDiagTB_0_PARAM21_MAINTMIDCOATINGDETECTION, idx))).value != 0 && ((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_MIDAdvDiagTB_0_PARAM16_MAINTMIDWARNINGMODE, idx))).value == 0)
                 ((CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 6;
             else
                 ((CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 5;

@@ -54,6 +54,24 @@ namespace DeviceDriver.Types
 			return myFlags[ItemNo];
 		}
 
+		/// <summary>
+		/// Clears flag on every item.
+		/// </summary>
+		internal void ResetItem_Flags(tListItemFlags flag) 
+		{
+			for (int i=0;i<myFlags.Length;i++)
+				myFlags[i] &= ~flag;
+		}
+
+		/// <summary>
+		/// Sets flag on the items first to last, both included.
+		/// </summary>
+		internal void SetItem_Flags(ushort first, ushort last, tListItemFlags flag) 
+		{
+			for (int i=first;i<=last;i++)
+				myFlags[i] |= flag;
+		}
+
 		public override string ToString()
 		{
             string s = base.ToString()+"\n" ;

@@ -9,7 +9,7 @@ namespace DeviceDriver.Types
 	/// Summary description for CAttrValueSingleValueBase.
 	/// </summary>
 	public abstract class CAttrValueSingleValueBase : CAttributeValueBase, 
-        IAttrVariableType, IAttrValueSingleValueBase 
+        IAttrVariableType, IAttrValueSingleValueBase, IParamValue 
 	{
         /// <summary>
         /// Returns the stored value boxed as a ValueType, so a caller can read any subclass without
@@ -57,6 +57,42 @@ namespace DeviceDriver.Types
         {
 			CDeviceDriver.Fail("not implemented",log);
 			return (tParamType)(0);
+        }
+
+        /// <summary>
+        /// The value's wire image, big-endian. Only the kinds that are parameters override it.
+        /// </summary>
+        public virtual byte[] GetValueBytes() 
+        {
+			CDeviceDriver.Fail("not implemented",log);
+			return new byte[0];
+        }
+
+        public virtual void SetValueBytes(byte[] bytes, ref int pos) 
+        {
+			CDeviceDriver.Fail("not implemented",log);
+        }
+
+        /// <summary>
+        /// The size lowest bytes of value, most significant first.
+        /// </summary>
+        protected static byte[] ToBigEndian(ulong value, int size) 
+        {
+			byte[] bytes = new byte[size];
+			for (int n = size - 1; n >= 0; n--, value >>= 8)
+				bytes[n] = (byte)value;
+			return bytes;
+        }
+
+        /// <summary>
+        /// Reads size bytes, most significant first, from bytes at pos and moves pos past them.
+        /// </summary>
+        protected static ulong FromBigEndian(byte[] bytes, ref int pos, int size) 
+        {
+			ulong value = 0;
+			for (int n = 0; n < size; n++)
+				value = (value << 8) | bytes[pos++];
+			return value;
         }
 	}
 }

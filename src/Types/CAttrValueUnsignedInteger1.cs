@@ -62,6 +62,16 @@ namespace DeviceDriver.Types
 			return value.ToString();
 		}
 
+        public override byte[] GetValueBytes() 
+        {
+			return ToBigEndian(value, ByteSize);
+		}
+
+        public override void SetValueBytes(byte[] bytes, ref int pos) 
+        {
+			value = (byte)FromBigEndian(bytes, ref pos, ByteSize);
+		}
+
         /// <summary>
         /// The interface type is returned so that callers can identify the attribute kind.
         /// Subclasses return their own interface.

@@ -61,6 +61,16 @@ namespace DeviceDriver.Types
 			return value.ToString();
 		}
 
+        public override byte[] GetValueBytes() 
+        {
+			return ToBigEndian(value, ByteSize);
+		}
+
+        public override void SetValueBytes(byte[] bytes, ref int pos) 
+        {
+			value = (ushort)FromBigEndian(bytes, ref pos, ByteSize);
+		}
+
         public override System.Type GetType() 
         {
 			return typeof(IAttrValueUnsignedInteger2);

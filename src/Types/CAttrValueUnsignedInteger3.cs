@@ -62,6 +62,16 @@ namespace DeviceDriver.Types
 			return  value.ToString();
         }
 
+        public override byte[] GetValueBytes() 
+        {
+			return ToBigEndian(value, ByteSize);
+        }
+
+        public override void SetValueBytes(byte[] bytes, ref int pos) 
+        {
+			value = (uint)FromBigEndian(bytes, ref pos, ByteSize);
+        }
+
         public override System.Type GetType() 
         {
             return typeof(IAttrValueUnsignedInteger3);

@@ -1,0 +1,37 @@
+using System;
+using Types;
+using DeviceDriver;
+using DeviceDriver.Types;
+
+namespace Example
+{
+    /// <summary>
+    /// The host's part: starts the driver, answers its messages, sets parameters and prints what
+    /// the observed attributes report.
+    /// </summary>
+    class Program : ISDKModule
+    {
+        public void Acknowledge(string text) { Console.WriteLine("acknowledge: " + text); }
+        public void ErrorMessage(string text) { Console.WriteLine("error: " + text); }
+        public bool isOfflineAborted() { return false; }
+
+        static void Main()
+        {
+            CDeviceDriver driver = new CDeviceDriver(new Program());
+            var attributes = driver.AttributeComputation;
+            tObserverCallBack print = (value, attrflags, paramflags, attr, status) =>
+                Console.WriteLine("  {0} ({1}) = {2}", (eAttributeIdx)attr, status, ((IAttrValueSingleValueBase)value).GetValueString());
+            attributes.StartObserve(eAttributeIdx.attrIdx_DisplayTB_0_PARAM29_HMIFORMATADD_cil_handling_attr, eOnOfflineIdx.Offline, print);
+            attributes.StartObserve(eAttributeIdx.attrIdx_TotTB_0_PARAM13_TOTSUM1_cil_constant_unit_attr, eOnOfflineIdx.Offline, print);
+            attributes.StartObserve(eAttributeIdx.attrIdx_DTMObjects_0_UNIT2_DTM_MASSFLOW_SCON_UNITREL_cil_unit_relation_attr, eOnOfflineIdx.Offline, print);
+
+            Console.WriteLine("display locking 2, no data set:");
+            driver.DeviceInteraction.SetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, eOnOfflineIdx.Offline, 2, null);
+            Console.WriteLine("data set loaded:");
+            driver.DeviceInteraction.SetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, eOnOfflineIdx.Offline, 1, null);
+            Console.WriteLine("totalizer 1 unit 10, mass flow unit 2:");
+            driver.DeviceInteraction.SetValue(eParamIdx.idxParam_TotTB_0_PARAM14_TOTUNIT1, eOnOfflineIdx.Offline, 10, null);
+            driver.DeviceInteraction.SetValue(eParamIdx.idxParam_MidTB_0_PARAM16_SYSUNITMASSFLOW, eOnOfflineIdx.Offline, 2, null);
+        }
+    }
+}

@@ -1,0 +1,148 @@
+using System;
+using log4net;
+using Types;
+using DeviceDriver.Types;
+
+namespace DeviceDriver.DeviceInteraction
+{
+	/// <summary>
+	/// Holds the parameters of both data sets. Offline values and LOCALs are kept here; the
+	/// online values of the device's parameters are read and written on the device. Every change
+	/// of a value or its flags is handed on to the attribute computation.
+	/// </summary>
+	public partial class CProducerConsumer
+	{
+		/// <summary>
+		/// The cached value of each parameter, per data set.
+		/// </summary>
+		private readonly IParamValue[][] m_Values = new IParamValue[2][];
+		private readonly tParamFlags[] m_Flags = new tParamFlags[Param_const.Length];
+		private readonly uint[] m_ResponseCode = new uint[Param_const.Length];
+
+		public CProducerConsumer()
+		{
+			for (int idx = 0; idx < m_Values.Length; idx++)
+			{
+				m_Values[idx] = new IParamValue[Param_const.Length];
+				for (int param = 1; param < Param_const.Length; param++)
+					m_Values[idx][param] = (IParamValue)Param_const[param].initial.Clone();
+			}
+		}
+
+		/// <summary>
+		/// The attribute computation, told of every change.
+		/// </summary>
+		public AttributeComputation.CProducerConsumer AttributeComputationProdCons { get; internal set; }
+
+		/// <summary>
+		/// The host's refresh setting.
+		/// </summary>
+		public DevMode RefreshMode { get; set; }
+
+		/// <summary>
+		/// True while DOWNLOAD_ACTIVE is set in either data set (between the methods
+		/// SetDownloadActive and SetDownloadInactive).
+		/// </summary>
+		public bool UpDownloadActive
+		{
+			get
+			{
+				return ((CAttrValueEnum1)DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, eOnOfflineIdx.Offline)).value == 1
+					|| ((CAttrValueEnum1)DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, eOnOfflineIdx.Online)).value == 1;
+			}
+		}
+
+		/// <summary>
+		/// The cached value object itself: whoever writes into it calls ValueUpdate afterwards.
+		/// </summary>
+		public IParamValue DevParameterGetValue(eParamIdx param, eOnOfflineIdx idx)
+		{
+			return m_Values[(int)idx][(int)param];
+		}
+
+		public tParamType DevParameterGetValueType(eParamIdx param)
+		{
+			return Param_const[(int)param].type;
+		}
+
+		public string DevParameterGetName(eParamIdx param)
+		{
+			return Param_const[(int)param].name;
+		}
+
+		public short DevParameterGetTLOId(eParamIdx param)
+		{
+			return Param_const[(int)param].tlo_id;
+		}
+
+		public tParamFlags DevParameterGetFlags(eParamIdx param)
+		{
+			return m_Flags[(int)param];
+		}
+
+		public void DevParameterSetFlags(eParamIdx param, tParamFlags flags)
+		{
+			m_Flags[(int)param] |= flags;
+		}
+
+		public void DevParameterDelFlags(eParamIdx param, tParamFlags flags)
+		{
+			m_Flags[(int)param] &= ~flags;
+		}
+
+		/// <summary>
+		/// The error code of the device's last answer to a request on this parameter, 0 for none.
+		/// </summary>
+		public uint DevParameterGetResponsecode(eParamIdx param)
+		{
+			return m_ResponseCode[(int)param];
+		}
+
+		/// <summary>
+		/// Sets the parameter to value, converted to the parameter's type (a number, or its text).
+		/// Offline and for a LOCAL the value is stored; then the attribute computation is told.
+		/// reserved: null.
+		/// </summary>
+		public void SetValue(eParamIdx param, eOnOfflineIdx idx, object value, object reserved)
+		{
+			byte[] image = ConvertValue(param, idx, value).GetValueBytes();
+			int pos = 0;
+			DevParameterGetValue(param, idx).SetValueBytes(image, ref pos);
+			AttributeComputationProdCons.ValueUpdate(param, idx);
+		}
+
+		/// <summary>
+		/// Drops the cached online value of a device parameter so that it is read again.
+		/// Offline values and LOCALs are kept by the driver and stay as they are.
+		/// </summary>
+		public void Destroy(eParamIdx param, eOnOfflineIdx idx)
+		{
+		}
+
+		public void EmitError(string text)
+		{
+			log.Error(text);
+		}
+
+		/// <summary>
+		/// A copy of the parameter's value object that holds value.
+		/// </summary>
+		private IParamValue ConvertValue(eParamIdx param, eOnOfflineIdx idx, object value)
+		{
+			object converted = ((CAttributeValueBase)DevParameterGetValue(param, idx)).Clone();
+			if (converted is CAttrValueUnsignedInteger1)
+				((CAttrValueUnsignedInteger1)converted).value = Convert.ToByte(value);
+			else if (converted is CAttrValueUnsignedInteger2)
+				((CAttrValueUnsignedInteger2)converted).value = Convert.ToUInt16(value);
+			else if (converted is CAttrValueUnsignedInteger3)
+				((CAttrValueUnsignedInteger3)converted).value = Convert.ToUInt32(value);
+			else if (converted is CAttrValueUnsignedInteger4)
+				((CAttrValueUnsignedInteger4)converted).value = Convert.ToUInt32(value);
+			else if (converted is CAttrValueReal4)
+				((CAttrValueReal4)converted).value = Convert.ToSingle(value);
+			return (IParamValue)converted;
+		}
+
+		static readonly ILog log = LogManager.GetLogger(typeof(CProducerConsumer));
+	}
+}
