@@ -1,7 +1,9 @@
 using System;
+using System.Threading;
 using Types;
 using DeviceDriver;
 using DeviceDriver.Types;
+using SDKFFPROTOCOLLib;
 
 namespace Example
 {
@@ -17,7 +19,8 @@ namespace Example
 
         static void Main()
         {
-            CDeviceDriver driver = new CDeviceDriver(new Program());
+            CSimulatedFieldDevice device = new CSimulatedFieldDevice();
+            CDeviceDriver driver = new CDeviceDriver(new Program(), device);
             var attributes = driver.AttributeComputation;
             tObserverCallBack print = (value, attrflags, paramflags, attr, status) =>
                 Console.WriteLine("  {0} ({1}) = {2}", (eAttributeIdx)attr, status, ((IAttrValueSingleValueBase)value).GetValueString());
@@ -32,6 +35,20 @@ namespace Example
             Console.WriteLine("totalizer 1 unit 10, mass flow unit 2:");
             driver.DeviceInteraction.SetValue(eParamIdx.idxParam_TotTB_0_PARAM14_TOTUNIT1, eOnOfflineIdx.Offline, 10, null);
             driver.DeviceInteraction.SetValue(eParamIdx.idxParam_MidTB_0_PARAM16_SYSUNITMASSFLOW, eOnOfflineIdx.Offline, 2, null);
+
+            Console.WriteLine("volume flow 10 m3/s, then the unit m3/h: the unit relation converts it");
+            driver.DeviceInteraction.SetValue(eParamIdx.idxParam_MidTB_0_PARAM13_MEASVARVOLFLOW, eOnOfflineIdx.Offline, 10.0, null);
+            driver.DeviceInteraction.SetValue(eParamIdx.idxParam_MIDAdvDiagTB_0_PARAM92_SYSUNITVOLFLOW, eOnOfflineIdx.Offline, 2, null);
+            Console.WriteLine("  volume flow = " + ((IAttrValueSingleValueBase)driver.DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_MidTB_0_PARAM13_MEASVARVOLFLOW, eOnOfflineIdx.Offline)).GetValueString());
+
+            // The device's object dictionary: the volume flow unit (index 792) is 2 (m3/h), the
+            // volume flow (index 513) 12.5, a big-endian four-byte real.
+            device.SetEntry(792, 0, new byte[] { 2 });
+            device.SetEntry(513, 0, new byte[] { 0x41, 0x48, 0x00, 0x00 });
+            Console.WriteLine("online: reading the unit; its relation reads the volume flow again:");
+            attributes.StartObserve(CAttributeIdx.ParamIdx2ValueAttrIdx(eParamIdx.idxParam_MidTB_0_PARAM13_MEASVARVOLFLOW), eOnOfflineIdx.Online, print);
+            driver.DeviceInteraction.Destroy(eParamIdx.idxParam_MIDAdvDiagTB_0_PARAM92_SYSUNITVOLFLOW, eOnOfflineIdx.Online);
+            Thread.Sleep(1000);
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using log4net;
 using DeviceDriverAccess;
+using SDKFFPROTOCOLLib;
 
 namespace DeviceDriver
 {
@@ -10,9 +11,13 @@ namespace DeviceDriver
 	/// </summary>
 	public class CDeviceDriver : IDeviceDriver
 	{
-		public CDeviceDriver(ISDKModule sdkModule)
+		/// <summary>
+		/// sdkModule: the frame application's message service; device: the fieldbus connection
+		/// to the field device.
+		/// </summary>
+		public CDeviceDriver(ISDKModule sdkModule, CSimulatedFieldDevice device)
 		{
-			DeviceInteraction = new DeviceDriver.DeviceInteraction.CProducerConsumer();
+			DeviceInteraction = new DeviceDriver.DeviceInteraction.CProducerConsumer(device);
 			AttributeComputation = new DeviceDriver.AttributeComputation.CProducerConsumer(DeviceInteraction, sdkModule);
 			DeviceInteraction.AttributeComputationProdCons = AttributeComputation;
 		}

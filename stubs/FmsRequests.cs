@@ -10,9 +10,17 @@ namespace SDKFFPROTOCOLLib
     }
 
     /// <summary>
+    /// The service error the device answers a request with; 0 means that the request succeeded.
+    /// </summary>
+    public interface ISDKFFFmsServiceError
+    {
+        int ErrorCode { get; set; }
+    }
+
+    /// <summary>
     /// FMS write of a whole object dictionary entry.
     /// </summary>
-    public interface ISDKFFFmsWriteIndexRequest
+    public interface ISDKFFFmsWriteIndexRequest : ISDKFFFmsServiceError
     {
         uint VfdHandle { get; set; }
         object RequestData { get; set; }

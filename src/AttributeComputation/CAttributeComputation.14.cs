@@ -78,9 +78,8 @@ private static void StartCompute_attrIdx_DTMObjects_0_UNIT3_VOLFLOW_SCON_UNITREL
   ushort newUnitLabel = 0;
 
   // The _cond call refreshes attr from the device's volume-flow unit parameter and reports both
-  // labels through the two ref arguments. Note the order of its ref parameters when changing this
-  // call.
-  StartCompute_attrIdx_DTMObjects_0_UNIT3_VOLFLOW_SCON_UNITREL_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnitLabel, ref newUnitLabel);
+  // labels through the two ref arguments, the new label first, as its ref parameters come.
+  StartCompute_attrIdx_DTMObjects_0_UNIT3_VOLFLOW_SCON_UNITREL_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnitLabel, ref oldUnitLabel);
 
   // Nothing is converted or discarded when the two labels are equal or when newUnitLabel is 0.
   // This keeps a repeated compute or an unknown unit code from touching stored values.
@@ -269,7 +268,7 @@ private static void StartCompute_attrIdx_DTMObjects_0_UNIT4_CONDUCTIVITY_SCON_UN
   ushort oldUnitLabel = 0;
   ushort newUnitLabel = 0;
 
-  StartCompute_attrIdx_DTMObjects_0_UNIT4_CONDUCTIVITY_SCON_UNITREL_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnitLabel, ref newUnitLabel);
+  StartCompute_attrIdx_DTMObjects_0_UNIT4_CONDUCTIVITY_SCON_UNITREL_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnitLabel, ref oldUnitLabel);
 
   // An equal label or a newUnitLabel of 0 leaves the stored conductivity value unchanged.
   if (newUnitLabel != oldUnitLabel && newUnitLabel != 0)
@@ -355,7 +354,7 @@ private static void StartCompute_attrIdx_DTMObjects_0_UNIT5_PROCPARALOWFLOWCUTON
   ushort oldUnitLabel = 0;
   ushort newUnitLabel = 0;
 
-  StartCompute_attrIdx_DTMObjects_0_UNIT5_PROCPARALOWFLOWCUTONVAL_UNITREL_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnitLabel, ref newUnitLabel);
+  StartCompute_attrIdx_DTMObjects_0_UNIT5_PROCPARALOWFLOWCUTONVAL_UNITREL_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnitLabel, ref oldUnitLabel);
 
   // An unchanged label or a zero newUnitLabel leaves the cut-off value untouched.
   if (newUnitLabel != oldUnitLabel && newUnitLabel != 0)
@@ -440,7 +439,7 @@ private static void StartCompute_attrIdx_DTMObjects_0_UNIT6_SUPERVISIONSIMVAL_UN
   ushort oldUnitLabel = 0;
   ushort newUnitLabel = 0;
 
-  StartCompute_attrIdx_DTMObjects_0_UNIT6_SUPERVISIONSIMVAL_UNITREL_cil_unit_relation_attr_cond(me, attr, idx, false, ref oldUnitLabel, ref newUnitLabel);
+  StartCompute_attrIdx_DTMObjects_0_UNIT6_SUPERVISIONSIMVAL_UNITREL_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnitLabel, ref oldUnitLabel);
 
   // Equal labels or a zero newUnitLabel skip the conversion and the discard.
   if (newUnitLabel != oldUnitLabel && newUnitLabel != 0)

@@ -14,7 +14,7 @@ namespace DeviceDriver.AttributeComputation
 		/// Taken by every entry point. It is re-entrant: a computation's SetValue or Destroy comes
 		/// back into ValueUpdate on the same thread.
 		/// </summary>
-		protected readonly object m_Lock = new object();
+		protected internal readonly object m_Lock = new object();
 		private readonly IAttributeValueBase[][] m_Values = new IAttributeValueBase[2][];
 		private readonly tAttributeFlags[][] m_Flags = new tAttributeFlags[2][];
 		protected readonly Dictionary<long, List<tObserverCallBack>> m_Observers = new Dictionary<long, List<tObserverCallBack>>();

@@ -2,13 +2,15 @@ using System;
 using log4net;
 using Types;
 using DeviceDriver.Types;
+using DeviceDriver.SDKFFProtocolLib;
+using SDKFFPROTOCOLLib;
 
 namespace DeviceDriver.DeviceInteraction
 {
 	/// <summary>
 	/// Holds the parameters of both data sets. Offline values and LOCALs are kept here; the
-	/// online values of the device's parameters are read and written on the device. Every change
-	/// of a value or its flags is handed on to the attribute computation.
+	/// online values of the device's parameters are read and written on the device through FMS
+	/// requests. Every change of a value or its flags is handed on to the attribute computation.
 	/// </summary>
 	public partial class CProducerConsumer
 	{
@@ -18,9 +20,11 @@ namespace DeviceDriver.DeviceInteraction
 		private readonly IParamValue[][] m_Values = new IParamValue[2][];
 		private readonly tParamFlags[] m_Flags = new tParamFlags[Param_const.Length];
 		private readonly uint[] m_ResponseCode = new uint[Param_const.Length];
+		private readonly CSimulatedFieldDevice m_Device;
 
-		public CProducerConsumer()
+		public CProducerConsumer(CSimulatedFieldDevice device)
 		{
+			m_Device = device;
 			for (int idx = 0; idx < m_Values.Length; idx++)
 			{
 				m_Values[idx] = new IParamValue[Param_const.Length];
@@ -99,24 +103,82 @@ namespace DeviceDriver.DeviceInteraction
 		}
 
 		/// <summary>
+		/// True for a parameter of the device in the online data set; the others are kept here.
+		/// </summary>
+		private bool OnDevice(eParamIdx param, eOnOfflineIdx idx)
+		{
+			return idx == eOnOfflineIdx.Online && Param_const[(int)param].index != 0;
+		}
+
+		/// <summary>
 		/// Sets the parameter to value, converted to the parameter's type (a number, or its text).
-		/// Offline and for a LOCAL the value is stored; then the attribute computation is told.
+		/// Offline and for a LOCAL the value is stored. Online it is written to the device, and
+		/// stored when the device has taken it (correctRsp); a refusal sets communicationError and
+		/// keeps the device's error as the response code. Then the attribute computation is told.
 		/// reserved: null.
 		/// </summary>
 		public void SetValue(eParamIdx param, eOnOfflineIdx idx, object value, object reserved)
 		{
 			byte[] image = ConvertValue(param, idx, value).GetValueBytes();
+			if (OnDevice(param, idx))
+			{
+				tParam_const desc = Param_const[(int)param];
+				CSDKFFFmsWriteIndexRequest request = (desc.subIndex == 0) ? new CSDKFFFmsWriteIndexRequest()
+					: new CSDKFFFmsWriteSubIndexRequest { SubIndex = desc.subIndex };
+				request.Index = desc.index;
+				request.RequestDataByteArray = image;
+				DevParameterDelFlags(param, tParamFlags.correctRsp | tParamFlags.communicationError);
+				m_Device.Write(request);
+				lock (AttributeComputationProdCons.m_Lock)
+				{
+					Answered(param, (request.ErrorCode == 0) ? image : null, request.ErrorCode, tParamFlags.correctRsp);
+					AttributeComputationProdCons.ValueUpdate(param, idx);
+				}
+				return;
+			}
 			int pos = 0;
 			DevParameterGetValue(param, idx).SetValueBytes(image, ref pos);
 			AttributeComputationProdCons.ValueUpdate(param, idx);
 		}
 
 		/// <summary>
-		/// Drops the cached online value of a device parameter so that it is read again.
-		/// Offline values and LOCALs are kept by the driver and stay as they are.
+		/// Reads an online parameter of the device again: it is flagged runtimeErrMask and its
+		/// observers are told; when the device answers, from another thread, it holds the
+		/// device's value flagged explicitError, or is flagged communicationError, and they are
+		/// told again. Offline values and LOCALs are kept by the driver and stay as they are.
 		/// </summary>
 		public void Destroy(eParamIdx param, eOnOfflineIdx idx)
 		{
+			if (!OnDevice(param, idx))
+				return;
+			DevParameterDelFlags(param, tParamFlags.explicitError | tParamFlags.communicationError);
+			DevParameterSetFlags(param, tParamFlags.runtimeErrMask);
+			AttributeComputationProdCons.ValueUpdate(param, idx);
+			m_Device.Read(Param_const[(int)param].index, Param_const[(int)param].subIndex, delegate (byte[] data, int error)
+			{
+				lock (AttributeComputationProdCons.m_Lock)
+				{
+					DevParameterDelFlags(param, tParamFlags.runtimeErrMask);
+					Answered(param, data, error, tParamFlags.explicitError);
+					AttributeComputationProdCons.ValueUpdate(param, idx);
+				}
+			});
+		}
+
+		/// <summary>
+		/// The device answered a request on param: with data (stored, flagged done) or an error.
+		/// </summary>
+		private void Answered(eParamIdx param, byte[] data, int error, tParamFlags done)
+		{
+			m_ResponseCode[(int)param] = (uint)error;
+			if (error != 0)
+			{
+				DevParameterSetFlags(param, tParamFlags.communicationError);
+				return;
+			}
+			int pos = 0;
+			DevParameterGetValue(param, eOnOfflineIdx.Online).SetValueBytes(data, ref pos);
+			DevParameterSetFlags(param, done);
 		}
 
 		public void EmitError(string text)

@@ -1,12 +1,10 @@
-using log4net;
-
 namespace DeviceDriver.SDKFFProtocolLib
 {
     /// <summary>
     /// The service error the SDK reports on an FMS request. An ErrorCode of 0 means that the
     /// request succeeded.
     /// </summary>
-    public class CSDKFFFmsServiceError
+    public class CSDKFFFmsServiceError : SDKFFPROTOCOLLib.ISDKFFFmsServiceError
     {
         private int m_ErrorCode;
 
