@@ -17,6 +17,8 @@ namespace DeviceDriver
 		/// </summary>
 		public CDeviceDriver(ISDKModule sdkModule, CSimulatedFieldDevice device)
 		{
+			// The DD methods encode texts as windows-1252.
+			System.Text.Encoding.RegisterProvider(System.Text.CodePagesEncodingProvider.Instance);
 			DeviceInteraction = new DeviceDriver.DeviceInteraction.CProducerConsumer(device);
 			AttributeComputation = new DeviceDriver.AttributeComputation.CProducerConsumer(DeviceInteraction, sdkModule);
 			DeviceInteraction.AttributeComputationProdCons = AttributeComputation;
@@ -52,6 +54,19 @@ namespace DeviceDriver
 		{
 			if (!condition)
 				log.Error("Assertion failed: " + text);
+		}
+
+		/// <summary>
+		/// A text as bytes, one per character (ISO 8859-1).
+		/// </summary>
+		public static byte[] ConvertStringToByteArray(string text)
+		{
+			return System.Text.Encoding.Latin1.GetBytes(text);
+		}
+
+		public static string ConvertByteArrayToString(byte[] bytes)
+		{
+			return System.Text.Encoding.Latin1.GetString(bytes);
 		}
 
 		static readonly ILog log = LogManager.GetLogger(typeof(CDeviceDriver));

@@ -206,6 +206,27 @@ namespace DeviceDriver.AttributeComputation
 			Attribute_const[(int)eAttributeIdx.attrIdx_TotTB_0_PARAM13_TOTSUM1_cil_constant_unit_attr] = new tAttribute_const(new CAttrValueStringId(), StartCompute_attrIdx_TotTB_0_PARAM13_TOTSUM1_cil_constant_unit_attr);
 			Attribute_const[(int)eAttributeIdx.attrIdx_TotTB_0_PARAM19_TOTSUM2_cil_constant_unit_attr] = new tAttribute_const(new CAttrValueStringId(), StartCompute_attrIdx_TotTB_0_PARAM19_TOTSUM2_cil_constant_unit_attr);
 			Attribute_const[(int)eAttributeIdx.attrIdx_TotTB_0_PARAM25_TOTSUM3_cil_constant_unit_attr] = new tAttribute_const(new CAttrValueStringId(), StartCompute_attrIdx_TotTB_0_PARAM25_TOTSUM3_cil_constant_unit_attr);
+			Attribute_const[(int)eAttributeIdx.attrIdx___resource_block_2_0_METHOD1_get_Simulation_from_BlockError_cil_method_definition_attr] = new tAttribute_const(DeviceDriver.DDMethods.CDDMethod.DDMethod_attrIdx___resource_block_2_0_METHOD1_get_Simulation_from_BlockError_cil_method_definition_attr);
+			Attribute_const[(int)eAttributeIdx.attrIdx___resource_block_2_0_METHOD2_CheckHardwareLock_cil_method_definition_attr] = new tAttribute_const(DeviceDriver.DDMethods.CDDMethod.DDMethod_attrIdx___resource_block_2_0_METHOD2_CheckHardwareLock_cil_method_definition_attr);
+			Attribute_const[(int)eAttributeIdx.attrIdx_TotTB_0_METHOD1_setTotUnit1Offline_cil_method_definition_attr] = new tAttribute_const(DeviceDriver.DDMethods.CDDMethod.DDMethod_attrIdx_TotTB_0_METHOD1_setTotUnit1Offline_cil_method_definition_attr);
+			Attribute_const[(int)eAttributeIdx.attrIdx_TotTB_0_METHOD2_setTotUnit2Offline_cil_method_definition_attr] = new tAttribute_const(DeviceDriver.DDMethods.CDDMethod.DDMethod_attrIdx_TotTB_0_METHOD2_setTotUnit2Offline_cil_method_definition_attr);
+			Attribute_const[(int)eAttributeIdx.attrIdx_TotTB_0_METHOD3_setTotUnit3Offline_cil_method_definition_attr] = new tAttribute_const(DeviceDriver.DDMethods.CDDMethod.DDMethod_attrIdx_TotTB_0_METHOD3_setTotUnit3Offline_cil_method_definition_attr);
+			Attribute_const[(int)eAttributeIdx.attrIdx_DTMObjects_0_METHOD1_set_Access_Mode_cil_method_definition_attr] = new tAttribute_const(DeviceDriver.DDMethods.CDDMethod.DDMethod_attrIdx_DTMObjects_0_METHOD1_set_Access_Mode_cil_method_definition_attr);
+			Attribute_const[(int)eAttributeIdx.attrIdx_DTMObjects_0_METHOD2_SetDownloadActive_cil_method_definition_attr] = new tAttribute_const(DeviceDriver.DDMethods.CDDMethod.DDMethod_attrIdx_DTMObjects_0_METHOD2_SetDownloadActive_cil_method_definition_attr);
+			Attribute_const[(int)eAttributeIdx.attrIdx_DTMObjects_0_METHOD3_EnsureUnlockedDevice_cil_method_definition_attr] = new tAttribute_const(DeviceDriver.DDMethods.CDDMethod.DDMethod_attrIdx_DTMObjects_0_METHOD3_EnsureUnlockedDevice_cil_method_definition_attr);
+			Attribute_const[(int)eAttributeIdx.attrIdx_DTMObjects_0_METHOD4_RestoreDeviceLocking_cil_method_definition_attr] = new tAttribute_const(DeviceDriver.DDMethods.CDDMethod.DDMethod_attrIdx_DTMObjects_0_METHOD4_RestoreDeviceLocking_cil_method_definition_attr);
+			Attribute_const[(int)eAttributeIdx.attrIdx_DTMObjects_0_METHOD5_SetDownloadInactive_cil_method_definition_attr] = new tAttribute_const(DeviceDriver.DDMethods.CDDMethod.DDMethod_attrIdx_DTMObjects_0_METHOD5_SetDownloadInactive_cil_method_definition_attr);
+			Attribute_const[(int)eAttributeIdx.attrIdx_DTMObjects_0_METHOD6_DownloadSendParameters_cil_method_definition_attr] = new tAttribute_const(DeviceDriver.DDMethods.CDDMethod.DDMethod_attrIdx_DTMObjects_0_METHOD6_DownloadSendParameters_cil_method_definition_attr);
+			Attribute_const[(int)eAttributeIdx.attrIdx_DTMObjects_0_METHOD7_SetAmplifierDeviceType_cil_method_definition_attr] = new tAttribute_const(DeviceDriver.DDMethods.CDDMethod.DDMethod_attrIdx_DTMObjects_0_METHOD7_SetAmplifierDeviceType_cil_method_definition_attr);
+			Attribute_const[(int)eAttributeIdx.attrIdx_DTMObjects_0_METHOD8_CompareDeviceType_cil_method_definition_attr] = new tAttribute_const(DeviceDriver.DDMethods.CDDMethod.DDMethod_attrIdx_DTMObjects_0_METHOD8_CompareDeviceType_cil_method_definition_attr);
+			Attribute_const[(int)eAttributeIdx.attrIdx_DTMObjects_0_METHOD9_SetDeviceTypeLocal_cil_method_definition_attr] = new tAttribute_const(DeviceDriver.DDMethods.CDDMethod.DDMethod_attrIdx_DTMObjects_0_METHOD9_SetDeviceTypeLocal_cil_method_definition_attr);
+			Attribute_const[(int)eAttributeIdx.attrIdx_DTMObjects_0_METHOD10_SetMassVolumeFlowUnit_cil_method_definition_attr] = new tAttribute_const(DeviceDriver.DDMethods.CDDMethod.DDMethod_attrIdx_DTMObjects_0_METHOD10_SetMassVolumeFlowUnit_cil_method_definition_attr);
+			Attribute_const[(int)eAttributeIdx.attrIdx_DTMObjects_0_METHOD11_post_edit_sysunitdensity_mid_cil_method_definition_attr] = new tAttribute_const(DeviceDriver.DDMethods.CDDMethod.DDMethod_attrIdx_DTMObjects_0_METHOD11_post_edit_sysunitdensity_mid_cil_method_definition_attr);
+			Attribute_const[(int)eAttributeIdx.attrIdx_DTMObjects_0_METHOD12_method_restart_cil_method_definition_attr] = new tAttribute_const(DeviceDriver.DDMethods.CDDMethod.DDMethod_attrIdx_DTMObjects_0_METHOD12_method_restart_cil_method_definition_attr);
+			Attribute_const[(int)eAttributeIdx.attrIdx_DTMObjects_0_METHOD13_methodDownloadSetTimer_cil_method_definition_attr] = new tAttribute_const(DeviceDriver.DDMethods.CDDMethod.DDMethod_attrIdx_DTMObjects_0_METHOD13_methodDownloadSetTimer_cil_method_definition_attr);
+			Attribute_const[(int)eAttributeIdx.attrIdx_DTMObjects_0_METHOD14_methodDownloadResetTimer_cil_method_definition_attr] = new tAttribute_const(DeviceDriver.DDMethods.CDDMethod.DDMethod_attrIdx_DTMObjects_0_METHOD14_methodDownloadResetTimer_cil_method_definition_attr);
+			Attribute_const[(int)eAttributeIdx.attrIdx___DDC_addons_0_METHOD1___DDC__method_download_set_device_out_of_service_cil_method_definition_attr] = new tAttribute_const(DeviceDriver.DDMethods.CDDMethod.DDMethod_attrIdx___DDC_addons_0_METHOD1___DDC__method_download_set_device_out_of_service_cil_method_definition_attr);
+			Attribute_const[(int)eAttributeIdx.attrIdx___DDC_addons_0_METHOD2___DDC__PerformIdentCheck_cil_method_definition_attr] = new tAttribute_const(DeviceDriver.DDMethods.CDDMethod.DDMethod_attrIdx___DDC_addons_0_METHOD2___DDC__PerformIdentCheck_cil_method_definition_attr);
 			Attribute_const[(int)eAttributeIdx.attrIdx_MidTB_0_PARAM16_SYSUNITMASSFLOW_cil_possible_values_attr] = new tAttribute_const(new CAttrValueEnumList(
 				new uint[] { 0, 1, 2, 3 },
 				new eAttributeIdx[] { eAttributeIdx.attrIdx_StringId1322_cil_label_attr, eAttributeIdx.attrIdx_StringId1323_cil_label_attr, eAttributeIdx.attrIdx_StringId1324_cil_label_attr, eAttributeIdx.attrIdx_StringId1328_cil_label_attr }), null);
@@ -221,6 +242,12 @@ namespace DeviceDriver.AttributeComputation
 			Attribute_const[(int)eAttributeIdx.attrIdx_MidTB_0_PARAM67_SUPERVISIONSIMVAL_UNIT_cil_possible_values_attr] = new tAttribute_const(new CAttrValueEnumList(
 				new uint[] { 0, 1, 2, 3, 4, 5, 92, 93, 94, 95 },
 				new eAttributeIdx[] { eAttributeIdx.attrIdx_StringId1347_cil_label_attr, eAttributeIdx.attrIdx_StringId1348_cil_label_attr, eAttributeIdx.attrIdx_StringId1349_cil_label_attr, eAttributeIdx.attrIdx_StringId1351_cil_label_attr, eAttributeIdx.attrIdx_StringId1352_cil_label_attr, eAttributeIdx.attrIdx_StringId1353_cil_label_attr, eAttributeIdx.attrIdx_StringId1322_cil_label_attr, eAttributeIdx.attrIdx_StringId1323_cil_label_attr, eAttributeIdx.attrIdx_StringId1324_cil_label_attr, eAttributeIdx.attrIdx_StringId1328_cil_label_attr }), null);
+			Attribute_const[(int)eAttributeIdx.attrIdx_DTMObjects_0_ITEM1876_cil_possible_values_attr] = new tAttribute_const(new CAttrValueEnumList(
+				new uint[] { 0, 1 },
+				new eAttributeIdx[] { eAttributeIdx.attrIdx_StringId900_cil_label_attr, eAttributeIdx.attrIdx_StringId901_cil_label_attr }), null);
+			Attribute_const[(int)eAttributeIdx.attrIdx___DDC_addons_0_ITEM1915_cil_possible_values_attr] = new tAttribute_const(new CAttrValueEnumList(
+				new uint[] { 0, 1, 2, 3, 4, 5, 6, 7 },
+				new eAttributeIdx[] { eAttributeIdx.attrIdx_StringId910_cil_label_attr, eAttributeIdx.attrIdx_StringId911_cil_label_attr, eAttributeIdx.attrIdx_StringId912_cil_label_attr, eAttributeIdx.attrIdx_StringId913_cil_label_attr, eAttributeIdx.attrIdx_StringId914_cil_label_attr, eAttributeIdx.attrIdx_StringId915_cil_label_attr, eAttributeIdx.attrIdx_StringId916_cil_label_attr, eAttributeIdx.attrIdx_StringId917_cil_label_attr }), null);
 			Attribute_const[(int)eAttributeIdx.attrIdx_StringId1322_cil_label_attr] = new tAttribute_const(new CAttrValueStringId(1322), null);
 			Attribute_const[(int)eAttributeIdx.attrIdx_StringId1323_cil_label_attr] = new tAttribute_const(new CAttrValueStringId(1323), null);
 			Attribute_const[(int)eAttributeIdx.attrIdx_StringId1324_cil_label_attr] = new tAttribute_const(new CAttrValueStringId(1324), null);
@@ -234,6 +261,16 @@ namespace DeviceDriver.AttributeComputation
 			Attribute_const[(int)eAttributeIdx.attrIdx_StringId1552_cil_label_attr] = new tAttribute_const(new CAttrValueStringId(1552), null);
 			Attribute_const[(int)eAttributeIdx.attrIdx_StringId1554_cil_label_attr] = new tAttribute_const(new CAttrValueStringId(1554), null);
 			Attribute_const[(int)eAttributeIdx.attrIdx_StringId1557_cil_label_attr] = new tAttribute_const(new CAttrValueStringId(1557), null);
+			Attribute_const[(int)eAttributeIdx.attrIdx_StringId900_cil_label_attr] = new tAttribute_const(new CAttrValueStringId(900), null);
+			Attribute_const[(int)eAttributeIdx.attrIdx_StringId901_cil_label_attr] = new tAttribute_const(new CAttrValueStringId(901), null);
+			Attribute_const[(int)eAttributeIdx.attrIdx_StringId910_cil_label_attr] = new tAttribute_const(new CAttrValueStringId(910), null);
+			Attribute_const[(int)eAttributeIdx.attrIdx_StringId911_cil_label_attr] = new tAttribute_const(new CAttrValueStringId(911), null);
+			Attribute_const[(int)eAttributeIdx.attrIdx_StringId912_cil_label_attr] = new tAttribute_const(new CAttrValueStringId(912), null);
+			Attribute_const[(int)eAttributeIdx.attrIdx_StringId913_cil_label_attr] = new tAttribute_const(new CAttrValueStringId(913), null);
+			Attribute_const[(int)eAttributeIdx.attrIdx_StringId914_cil_label_attr] = new tAttribute_const(new CAttrValueStringId(914), null);
+			Attribute_const[(int)eAttributeIdx.attrIdx_StringId915_cil_label_attr] = new tAttribute_const(new CAttrValueStringId(915), null);
+			Attribute_const[(int)eAttributeIdx.attrIdx_StringId916_cil_label_attr] = new tAttribute_const(new CAttrValueStringId(916), null);
+			Attribute_const[(int)eAttributeIdx.attrIdx_StringId917_cil_label_attr] = new tAttribute_const(new CAttrValueStringId(917), null);
 		}
 	}
 }

@@ -136,5 +136,10 @@ namespace DeviceDriver.AttributeComputation
 				return AttributeGetValue(attr, idx);
 			}
 		}
+
+		public IAttributeValueBase TriggerObserve(DDMethods.CMethodGUIBase.eMGUIParams attr, eOnOfflineIdx idx, out tAttributeFlags attrflags, out tParamFlags paramflags)
+		{
+			return TriggerObserve((eAttributeIdx)attr, idx, out attrflags, out paramflags);
+		}
 	}
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Types;
 using DeviceDriver.Types;
@@ -40,6 +41,29 @@ namespace DeviceDriver.AttributeComputation
 				if (m_Observers.TryGetValue(ObserverKey(attr, idx), out observers))
 					observers.Remove(callback);
 			}
+		}
+
+		/// <summary>
+		/// Runs the DD method of method definition attr on data set idx on its own thread;
+		/// guiAllowed: whether it may use the method GUI. callback is told the outcome in every
+		/// case, also after an abort. An abort method (isAbortMethod) marks its run itself.
+		/// </summary>
+		public void TriggerMethodExecute(eAttributeIdx attr, eOnOfflineIdx idx, bool guiAllowed, bool isAbortMethod, tMethodExecCallBack callback)
+		{
+			new DDMethods.CDDMethodThread(guiAllowed, delegate ()
+			{
+				eMethodExecStatus status = eMethodExecStatus.succeeded;
+				try
+				{
+					Attribute_const[(int)attr].MethodExecute(this, attr, idx);
+				}
+				catch (Exception exception)
+				{
+					status = eMethodExecStatus.aborted;
+					DeviceInteraction.EmitError(exception.Message);
+				}
+				callback(status);
+			}).Start();
 		}
 
 		/// <summary>

@@ -16,5 +16,6 @@ namespace DeviceDriver.AttributeComputation
 		/// its flags and, for a value attribute, its parameter's flags.
 		/// </summary>
 		IAttributeValueBase TriggerObserve(eAttributeIdx attr, eOnOfflineIdx idx, out tAttributeFlags attrflags, out tParamFlags paramflags);
+		IAttributeValueBase TriggerObserve(DDMethods.CMethodGUIBase.eMGUIParams attr, eOnOfflineIdx idx, out tAttributeFlags attrflags, out tParamFlags paramflags);
 	}
 }

@@ -27,7 +27,8 @@ namespace DeviceDriver.AttributeIdTable
 	public class CAttributeIdTable
 	{
 		/// <summary>
-		/// The attributes of a TLO other than its value: its possible values.
+		/// The attributes of a TLO other than its value: its possible values, or the method
+		/// definition of a method.
 		/// </summary>
 		static readonly tTLOAttribute_const[] tloAttributes =
 		{
@@ -36,6 +37,25 @@ namespace DeviceDriver.AttributeIdTable
 			new tTLOAttribute_const(0x312, eFDTAttributes.ATTR_POSSIBLEVALUE, eAttributeIdx.attrIdx_MidTB_0_PARAM22_SYSUNITCONDUCTIVITY_cil_possible_values_attr),
 			new tTLOAttribute_const(0x31E, eFDTAttributes.ATTR_POSSIBLEVALUE, eAttributeIdx.attrIdx_MidTB_0_PARAM34_PROCPARALOWFLOWCUTONVAL_UNIT_cil_possible_values_attr),
 			new tTLOAttribute_const(0x33F, eFDTAttributes.ATTR_POSSIBLEVALUE, eAttributeIdx.attrIdx_MidTB_0_PARAM67_SUPERVISIONSIMVAL_UNIT_cil_possible_values_attr),
+			new tTLOAttribute_const(1876, eFDTAttributes.ATTR_POSSIBLEVALUE, eAttributeIdx.attrIdx_DTMObjects_0_ITEM1876_cil_possible_values_attr),
+			new tTLOAttribute_const(1915, eFDTAttributes.ATTR_POSSIBLEVALUE, eAttributeIdx.attrIdx___DDC_addons_0_ITEM1915_cil_possible_values_attr),
+			new tTLOAttribute_const(396, eFDTAttributes.ATTR_METHODEXECUTE, eAttributeIdx.attrIdx_TotTB_0_METHOD1_setTotUnit1Offline_cil_method_definition_attr),
+			new tTLOAttribute_const(397, eFDTAttributes.ATTR_METHODEXECUTE, eAttributeIdx.attrIdx_TotTB_0_METHOD2_setTotUnit2Offline_cil_method_definition_attr),
+			new tTLOAttribute_const(398, eFDTAttributes.ATTR_METHODEXECUTE, eAttributeIdx.attrIdx_TotTB_0_METHOD3_setTotUnit3Offline_cil_method_definition_attr),
+			new tTLOAttribute_const(399, eFDTAttributes.ATTR_METHODEXECUTE, eAttributeIdx.attrIdx_DTMObjects_0_METHOD1_set_Access_Mode_cil_method_definition_attr),
+			new tTLOAttribute_const(400, eFDTAttributes.ATTR_METHODEXECUTE, eAttributeIdx.attrIdx_DTMObjects_0_METHOD2_SetDownloadActive_cil_method_definition_attr),
+			new tTLOAttribute_const(401, eFDTAttributes.ATTR_METHODEXECUTE, eAttributeIdx.attrIdx_DTMObjects_0_METHOD3_EnsureUnlockedDevice_cil_method_definition_attr),
+			new tTLOAttribute_const(402, eFDTAttributes.ATTR_METHODEXECUTE, eAttributeIdx.attrIdx_DTMObjects_0_METHOD4_RestoreDeviceLocking_cil_method_definition_attr),
+			new tTLOAttribute_const(403, eFDTAttributes.ATTR_METHODEXECUTE, eAttributeIdx.attrIdx_DTMObjects_0_METHOD5_SetDownloadInactive_cil_method_definition_attr),
+			new tTLOAttribute_const(404, eFDTAttributes.ATTR_METHODEXECUTE, eAttributeIdx.attrIdx_DTMObjects_0_METHOD6_DownloadSendParameters_cil_method_definition_attr),
+			new tTLOAttribute_const(405, eFDTAttributes.ATTR_METHODEXECUTE, eAttributeIdx.attrIdx_DTMObjects_0_METHOD7_SetAmplifierDeviceType_cil_method_definition_attr),
+			new tTLOAttribute_const(406, eFDTAttributes.ATTR_METHODEXECUTE, eAttributeIdx.attrIdx_DTMObjects_0_METHOD8_CompareDeviceType_cil_method_definition_attr),
+			new tTLOAttribute_const(407, eFDTAttributes.ATTR_METHODEXECUTE, eAttributeIdx.attrIdx_DTMObjects_0_METHOD9_SetDeviceTypeLocal_cil_method_definition_attr),
+			new tTLOAttribute_const(408, eFDTAttributes.ATTR_METHODEXECUTE, eAttributeIdx.attrIdx_DTMObjects_0_METHOD10_SetMassVolumeFlowUnit_cil_method_definition_attr),
+			new tTLOAttribute_const(409, eFDTAttributes.ATTR_METHODEXECUTE, eAttributeIdx.attrIdx_DTMObjects_0_METHOD11_post_edit_sysunitdensity_mid_cil_method_definition_attr),
+			new tTLOAttribute_const(411, eFDTAttributes.ATTR_METHODEXECUTE, eAttributeIdx.attrIdx_DTMObjects_0_METHOD13_methodDownloadSetTimer_cil_method_definition_attr),
+			new tTLOAttribute_const(412, eFDTAttributes.ATTR_METHODEXECUTE, eAttributeIdx.attrIdx_DTMObjects_0_METHOD14_methodDownloadResetTimer_cil_method_definition_attr),
+			new tTLOAttribute_const(413, eFDTAttributes.ATTR_METHODEXECUTE, eAttributeIdx.attrIdx___DDC_addons_0_METHOD1___DDC__method_download_set_device_out_of_service_cil_method_definition_attr),
 		};
 
 		/// <summary>

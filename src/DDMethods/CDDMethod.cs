@@ -2973,16 +2973,16 @@ namespace DeviceDriver.DDMethods
       eParamIdx paramIdx = mapItemXMember2Param(id, member_id, out index);
       IParamValue _paramValue = context.m_AttributeComputation.DeviceInteraction.DevParameterGetValue(paramIdx, context.m_OnOffl);
       AppendToBackup(context, id, member_id, _paramValue.GetValueBytes());
-      if (_paramValue is CParamValueReal4)
+      if (_paramValue is CAttrValueReal4)
       {
         // Float parameters are narrowed with Convert.ToSingle. Doubles are stored unchanged.
         _ret = eBIRC.BLTIN_SUCCESS;
-        ((CParamValueReal4)_paramValue).value = System.Convert.ToSingle(value);
+        ((CAttrValueReal4)_paramValue).value = System.Convert.ToSingle(value);
       }
-      else if (_paramValue is CParamValueReal8)
+      else if (_paramValue is CAttrValueReal8)
       {
         _ret = eBIRC.BLTIN_SUCCESS;
-        ((CParamValueReal8)_paramValue).value = value;
+        ((CAttrValueReal8)_paramValue).value = value;
       }
       return (int)_ret;
     }
@@ -2997,15 +2997,15 @@ namespace DeviceDriver.DDMethods
       eParamIdx paramIdx = mapItemXMember2Param(id, member_id, out index);
       IParamValue _paramValue = context.m_AttributeComputation.DeviceInteraction.DevParameterGetValue(paramIdx, context.m_OnOffl);
       AppendToBackup(context, id, member_id, _paramValue.GetValueBytes());
-      if (_paramValue is CParamValueReal4)
+      if (_paramValue is CAttrValueReal4)
       {
         _ret = eBIRC.BLTIN_SUCCESS;
-        ((CParamValueReal4)_paramValue).value = System.Convert.ToSingle(value);
+        ((CAttrValueReal4)_paramValue).value = System.Convert.ToSingle(value);
       }
-      else if (_paramValue is CParamValueReal8)
+      else if (_paramValue is CAttrValueReal8)
       {
         _ret = eBIRC.BLTIN_SUCCESS;
-        ((CParamValueReal8)_paramValue).value = value;
+        ((CAttrValueReal8)_paramValue).value = value;
       }
       return (int)_ret;
     }

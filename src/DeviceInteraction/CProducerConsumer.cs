@@ -202,6 +202,18 @@ namespace DeviceDriver.DeviceInteraction
 				((CAttrValueUnsignedInteger4)converted).value = Convert.ToUInt32(value);
 			else if (converted is CAttrValueReal4)
 				((CAttrValueReal4)converted).value = Convert.ToSingle(value);
+			else if (converted is CAttrValueReal8)
+				((CAttrValueReal8)converted).value = Convert.ToDouble(value);
+			else if (converted is CAttrValueSignedInteger1)
+				((CAttrValueSignedInteger1)converted).value = Convert.ToSByte(value);
+			else if (converted is CAttrValueSignedInteger2)
+				((CAttrValueSignedInteger2)converted).value = Convert.ToInt16(value);
+			else if (converted is CAttrValueSignedInteger3)
+				((CAttrValueSignedInteger3)converted).value = Convert.ToInt32(value);
+			else if (converted is CAttrValueSignedInteger4)
+				((CAttrValueSignedInteger4)converted).value = Convert.ToInt32(value);
+			else if (converted is CParamValueString)
+				((CParamValueString)converted).AssignString(Convert.ToString(value));
 			return (IParamValue)converted;
 		}
 

@@ -90,6 +90,21 @@ namespace DeviceDriver.Tests
             }
         }
 
+        /// <summary>
+        /// Runs a DD method and waits for its callback.
+        /// </summary>
+        public eMethodExecStatus Run(eAttributeIdx method, eOnOfflineIdx idx = eOnOfflineIdx.Offline, bool guiAllowed = false)
+        {
+            eMethodExecStatus outcome = (eMethodExecStatus)(-1);
+            using (var done = new ManualResetEvent(false))
+            {
+                Driver.AttributeComputation.TriggerMethodExecute(method, idx, guiAllowed, false, status => { outcome = status; done.Set(); });
+                if (!done.WaitOne(30000))
+                    throw new TimeoutException();
+            }
+            return outcome;
+        }
+
         public object Get(eAttributeIdx attr, eOnOfflineIdx idx = eOnOfflineIdx.Offline)
         {
             tAttributeFlags attrflags;
