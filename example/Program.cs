@@ -41,14 +41,27 @@ namespace Example
             driver.DeviceInteraction.SetValue(eParamIdx.idxParam_MIDAdvDiagTB_0_PARAM92_SYSUNITVOLFLOW, eOnOfflineIdx.Offline, 2, null);
             Console.WriteLine("  volume flow = " + ((IAttrValueSingleValueBase)driver.DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_MidTB_0_PARAM13_MEASVARVOLFLOW, eOnOfflineIdx.Offline)).GetValueString());
 
-            // The device's object dictionary: the volume flow unit (index 792) is 2 (m3/h), the
-            // volume flow (index 513) 12.5, a big-endian four-byte real.
-            device.SetEntry(792, 0, new byte[] { 2 });
-            device.SetEntry(513, 0, new byte[] { 0x41, 0x48, 0x00, 0x00 });
+            // The device's object dictionary: the volume flow unit (index 1014) is 2 (m3/h), the
+            // volume flow (index 777) 12.5, a big-endian four-byte real; its identity (635 to 637).
+            device.SetEntry(1014, 0, new byte[] { 2 });
+            device.SetEntry(777, 0, new byte[] { 0x41, 0x48, 0x00, 0x00 });
+            device.SetEntry(635, 0, new byte[] { 0x00, 0x45, 0x2B, 0x48 });
+            device.SetEntry(636, 0, new byte[] { 0x10, 0x42 });
+            device.SetEntry(637, 0, new byte[] { 6 });
             Console.WriteLine("online: reading the unit; its relation reads the volume flow again:");
             attributes.StartObserve(CAttributeIdx.ParamIdx2ValueAttrIdx(eParamIdx.idxParam_MidTB_0_PARAM13_MEASVARVOLFLOW), eOnOfflineIdx.Online, print);
             driver.DeviceInteraction.Destroy(eParamIdx.idxParam_MIDAdvDiagTB_0_PARAM92_SYSUNITVOLFLOW, eOnOfflineIdx.Online);
             Thread.Sleep(1000);
+
+            Console.WriteLine("online: the identity check, a DD method:");
+            using (ManualResetEvent done = new ManualResetEvent(false))
+            {
+                attributes.TriggerMethodExecute(eAttributeIdx.attrIdx___DDC_addons_0_METHOD2___DDC__PerformIdentCheck_cil_method_definition_attr, eOnOfflineIdx.Online, false, false,
+                    status => { Console.WriteLine("  method " + status); done.Set(); });
+                done.WaitOne();
+            }
+            Console.WriteLine("  ident check result = " + ((IAttrValueSingleValueBase)driver.DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Item1915, eOnOfflineIdx.Online)).GetValueString()
+                + " (4: the device revision differs)");
         }
     }
 }
