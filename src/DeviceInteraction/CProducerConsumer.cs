@@ -145,15 +145,22 @@ namespace DeviceDriver.DeviceInteraction
 		/// Reads an online parameter of the device again: it is flagged runtimeErrMask and its
 		/// observers are told; when the device answers, from another thread, it holds the
 		/// device's value flagged explicitError, or is flagged communicationError, and they are
-		/// told again. Offline values and LOCALs are kept by the driver and stay as they are.
+		/// told again. A read already under way answers this one too. Offline values and LOCALs
+		/// are kept by the driver and stay as they are.
 		/// </summary>
 		public void Destroy(eParamIdx param, eOnOfflineIdx idx)
 		{
 			if (!OnDevice(param, idx))
 				return;
-			DevParameterDelFlags(param, tParamFlags.explicitError | tParamFlags.communicationError);
-			DevParameterSetFlags(param, tParamFlags.runtimeErrMask);
-			AttributeComputationProdCons.ValueUpdate(param, idx);
+			lock (AttributeComputationProdCons.m_Lock)
+			{
+				bool reading = (DevParameterGetFlags(param) & tParamFlags.runtimeErrMask) != 0;
+				DevParameterDelFlags(param, tParamFlags.explicitError | tParamFlags.communicationError);
+				DevParameterSetFlags(param, tParamFlags.runtimeErrMask);
+				AttributeComputationProdCons.ValueUpdate(param, idx);
+				if (reading)
+					return;
+			}
 			m_Device.Read(Param_const[(int)param].index, Param_const[(int)param].subIndex, delegate (byte[] data, int error)
 			{
 				lock (AttributeComputationProdCons.m_Lock)

@@ -1,20 +1,27 @@
+using System;
 using Types;
 
 namespace DeviceDriver.Types 
 {
 	/// <summary>
-	/// A signed integer of 1 byte on the wire, held as sbyte.
+	/// A signed integer of ByteSize bytes on the wire, held as T.
 	/// </summary>
-	public class CAttrValueSignedInteger1 : CAttrValueSingleValueBase 
+	public abstract class CAttrValueSignedIntegerBase<T> : CAttrValueSingleValueBase where T : struct 
 	{
-        internal sbyte value;
+        internal T value;
+        private readonly int m_ByteSize;
+
+        protected CAttrValueSignedIntegerBase(int byteSize) 
+        {
+			m_ByteSize = byteSize;
+		}
 
         public int ByteSize 
         {
-			get { return 1;}
+			get { return m_ByteSize;}
 		}
 
-        public override System.ValueType GetValueAnyType() 
+        public override ValueType GetValueAnyType() 
         {
 			return value;
 		}
@@ -31,138 +38,24 @@ namespace DeviceDriver.Types
 
         public override byte[] GetValueBytes() 
         {
-			return ToBigEndian((ulong)value, ByteSize);
+			return ToBigEndian((ulong)Convert.ToInt64(value), ByteSize);
 		}
 
         /// <summary>
-        /// The image's sign bit is extended over the bytes that sbyte has beyond the wire size.
+        /// The image's sign bit is extended over the bytes that T has beyond the wire size.
         /// </summary>
         public override void SetValueBytes(byte[] bytes, ref int pos) 
         {
-			value = (sbyte)((long)(FromBigEndian(bytes, ref pos, ByteSize) << (64 - 8 * ByteSize)) >> (64 - 8 * ByteSize));
+			int unused = 64 - 8 * ByteSize;
+			value = (T)Convert.ChangeType((long)(FromBigEndian(bytes, ref pos, ByteSize) << unused) >> unused, typeof(T));
 		}
 	}
 
-	/// <summary>
-	/// A signed integer of 2 bytes on the wire, held as short.
-	/// </summary>
-	public class CAttrValueSignedInteger2 : CAttrValueSingleValueBase 
-	{
-        internal short value;
+	public class CAttrValueSignedInteger1 : CAttrValueSignedIntegerBase<sbyte> { internal CAttrValueSignedInteger1() : base(1) { } }
 
-        public int ByteSize 
-        {
-			get { return 2;}
-		}
+	public class CAttrValueSignedInteger2 : CAttrValueSignedIntegerBase<short> { internal CAttrValueSignedInteger2() : base(2) { } }
 
-        public override System.ValueType GetValueAnyType() 
-        {
-			return value;
-		}
+	public class CAttrValueSignedInteger3 : CAttrValueSignedIntegerBase<int> { internal CAttrValueSignedInteger3() : base(3) { } }
 
-        public override string GetValueString() 
-        {
-			return value.ToString();
-		}
-
-        public override tParamType GetBaseType() 
-        {
-            return tParamType.kType_Integer;
-        }
-
-        public override byte[] GetValueBytes() 
-        {
-			return ToBigEndian((ulong)value, ByteSize);
-		}
-
-        /// <summary>
-        /// The image's sign bit is extended over the bytes that short has beyond the wire size.
-        /// </summary>
-        public override void SetValueBytes(byte[] bytes, ref int pos) 
-        {
-			value = (short)((long)(FromBigEndian(bytes, ref pos, ByteSize) << (64 - 8 * ByteSize)) >> (64 - 8 * ByteSize));
-		}
-	}
-
-	/// <summary>
-	/// A signed integer of 3 bytes on the wire, held as int.
-	/// </summary>
-	public class CAttrValueSignedInteger3 : CAttrValueSingleValueBase 
-	{
-        internal int value;
-
-        public int ByteSize 
-        {
-			get { return 3;}
-		}
-
-        public override System.ValueType GetValueAnyType() 
-        {
-			return value;
-		}
-
-        public override string GetValueString() 
-        {
-			return value.ToString();
-		}
-
-        public override tParamType GetBaseType() 
-        {
-            return tParamType.kType_Integer;
-        }
-
-        public override byte[] GetValueBytes() 
-        {
-			return ToBigEndian((ulong)value, ByteSize);
-		}
-
-        /// <summary>
-        /// The image's sign bit is extended over the bytes that int has beyond the wire size.
-        /// </summary>
-        public override void SetValueBytes(byte[] bytes, ref int pos) 
-        {
-			value = (int)((long)(FromBigEndian(bytes, ref pos, ByteSize) << (64 - 8 * ByteSize)) >> (64 - 8 * ByteSize));
-		}
-	}
-
-	/// <summary>
-	/// A signed integer of 4 bytes on the wire, held as int.
-	/// </summary>
-	public class CAttrValueSignedInteger4 : CAttrValueSingleValueBase 
-	{
-        internal int value;
-
-        public int ByteSize 
-        {
-			get { return 4;}
-		}
-
-        public override System.ValueType GetValueAnyType() 
-        {
-			return value;
-		}
-
-        public override string GetValueString() 
-        {
-			return value.ToString();
-		}
-
-        public override tParamType GetBaseType() 
-        {
-            return tParamType.kType_Integer;
-        }
-
-        public override byte[] GetValueBytes() 
-        {
-			return ToBigEndian((ulong)value, ByteSize);
-		}
-
-        /// <summary>
-        /// The image's sign bit is extended over the bytes that int has beyond the wire size.
-        /// </summary>
-        public override void SetValueBytes(byte[] bytes, ref int pos) 
-        {
-			value = (int)((long)(FromBigEndian(bytes, ref pos, ByteSize) << (64 - 8 * ByteSize)) >> (64 - 8 * ByteSize));
-		}
-	}
+	public class CAttrValueSignedInteger4 : CAttrValueSignedIntegerBase<int> { internal CAttrValueSignedInteger4() : base(4) { } }
 }
