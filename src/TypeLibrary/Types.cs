@@ -101,17 +101,13 @@ namespace Types
 		kType_BitEnumerated,
 		kType_Integer,
 		kType_Float,
-		kType_Double,
-		kType_String,
-		kType_OctetString
+		kType_String
 	}
 
 	public enum eTLOKind
 	{
 		eTLOKind_None,
-		eTLOKind_Variable,
-		eTLOKind_Method,
-		eTLOKind_Enumeration
+		eTLOKind_Method
 	}
 
 	public enum eAccessType { }

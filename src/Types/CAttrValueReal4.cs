@@ -29,11 +29,6 @@ namespace DeviceDriver.Types
 			return value.ToString();
 		}
 
-        public override tParamType GetBaseType() 
-        {
-            return tParamType.kType_Float;
-        }
-
         public override byte[] GetValueBytes() 
         {
 			return ToBigEndian((uint)BitConverter.SingleToInt32Bits(value), 4);

@@ -29,11 +29,6 @@ namespace DeviceDriver.Types
 			return value.ToString();
 		}
 
-        public override tParamType GetBaseType() 
-        {
-            return tParamType.kType_Double;
-        }
-
         public override byte[] GetValueBytes() 
         {
 			return ToBigEndian((ulong)BitConverter.DoubleToInt64Bits(value), 8);

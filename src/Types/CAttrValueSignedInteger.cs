@@ -31,11 +31,6 @@ namespace DeviceDriver.Types
 			return value.ToString();
 		}
 
-        public override tParamType GetBaseType() 
-        {
-            return tParamType.kType_Integer;
-        }
-
         public override byte[] GetValueBytes() 
         {
 			return ToBigEndian((ulong)Convert.ToInt64(value), ByteSize);

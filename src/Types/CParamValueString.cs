@@ -48,11 +48,6 @@ namespace DeviceDriver.Types
 			return GetValue();
 		}
 
-        public override tParamType GetBaseType() 
-        {
-            return tParamType.kType_String;
-        }
-
         public override byte[] GetValueBytes() 
         {
 			return (byte[])m_value.Clone();
