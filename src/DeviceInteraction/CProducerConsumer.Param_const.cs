@@ -7,7 +7,9 @@ namespace DeviceDriver.DeviceInteraction
 		/// <summary>
 		/// The parameters, indexed by eParamIdx: the description's path, the TLO id (0: none), the object
 		/// dictionary index and subindex on the device (index 0: a LOCAL kept by the driver), the value
-		/// type and the initial value, which each data set clones.
+		/// type and the initial value, which each data set clones. The device holds a parameter at its
+		/// TLO id (a record member under its record's id and subindex), one without a TLO id after its
+		/// block's base index (2000 and up).
 		/// </summary>
 		internal static readonly tParam_const[] Param_const = {
 			new tParam_const("", 0, 0, 0, (global::Types.tParamType)0, null),
