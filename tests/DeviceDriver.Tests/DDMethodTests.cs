@@ -9,6 +9,11 @@ using DeviceDriver.DDMethods;
 
 namespace DeviceDriver.Tests
 {
+    /// <summary>
+    /// The DD methods hand the abort-method mark to the next method through a static flag, so
+    /// these tests do not run beside each other.
+    /// </summary>
+    [Collection("DD methods")]
     public class DDMethodTests
     {
         [Fact]
