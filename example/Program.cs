@@ -2,7 +2,9 @@ using System;
 using System.Threading;
 using Types;
 using DeviceDriver;
+using CWBaseDefinitions;
 using DeviceDriver.Types;
+using DeviceDriver.AttributeIdTable;
 using SDKFFPROTOCOLLib;
 
 namespace Example
@@ -35,6 +37,22 @@ namespace Example
             Console.WriteLine("totalizer 1 unit 10, mass flow unit 2:");
             driver.DeviceInteraction.SetValue(eParamIdx.idxParam_TotTB_0_PARAM14_TOTUNIT1, eOnOfflineIdx.Offline, 10, null);
             driver.DeviceInteraction.SetValue(eParamIdx.idxParam_MidTB_0_PARAM16_SYSUNITMASSFLOW, eOnOfflineIdx.Offline, 2, null);
+
+            Console.WriteLine("totalizer 1 assignment 2; its post-edit actions run:");
+            driver.DeviceInteraction.SetValue(eParamIdx.idxParam_Item1227, eOnOfflineIdx.Offline, 2, null);
+            tAttributeFlags actionflags;
+            tParamFlags actionparamflags;
+            CAttrValueActions actions = (CAttrValueActions)attributes.TriggerObserve(eAttributeIdx.attrIdx_TotTB_0_PARAM15_TOTASSIGN1_cil_post_edit_actions_attr, eOnOfflineIdx.Offline, out actionflags, out actionparamflags);
+            for (ushort n = 0; n < actions.GetItemCount(); n++)
+            {
+                Console.WriteLine("  " + actions.GetItemAttribute_Name(n));
+                using (ManualResetEvent done = new ManualResetEvent(false))
+                {
+                    attributes.TriggerMethodExecute(CAttributeIdTable.GetTLOAttributeId(actions.GetItemAttribute_TLOId(n), (ushort)eFDTAttributes.ATTR_METHODEXECUTE), eOnOfflineIdx.Offline, false, false, status => done.Set());
+                    done.WaitOne();
+                }
+            }
+            Console.WriteLine("  totalizer 1 unit = " + ((IAttrValueSingleValueBase)driver.DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM14_TOTUNIT1, eOnOfflineIdx.Offline)).GetValueString());
 
             Console.WriteLine("volume flow 10 m3/s, then the unit m3/h: the unit relation converts it");
             driver.DeviceInteraction.SetValue(eParamIdx.idxParam_MidTB_0_PARAM13_MEASVARVOLFLOW, eOnOfflineIdx.Offline, 10.0, null);

@@ -3,7 +3,8 @@ namespace DeviceDriver.Types
 	/// <summary>
 	/// One member per attribute of the driver, contiguous from 0: the computed attributes, the method
 	/// definitions, one value attribute per parameter (in eParamIdx order), the possible-values lists,
-	/// their item labels and the range attributes. CAttributeComputation.Attribute_const is indexed by it.
+	/// their item labels, the range attributes and the action lists (the names of
+	/// CAttrValueActions.eActionsFirstIdx). CAttributeComputation.Attribute_const is indexed by it.
 	/// </summary>
 	public enum eAttributeIdx
 	{
@@ -475,5 +476,28 @@ namespace DeviceDriver.Types
 		attrIdx___resource_block_2_0_PARAM32_LIM_NOTIFY_cil_maximum_value_attr_0,
 		attrIdx___resource_block_2_0_PARAM39_WRITE_PRI_cil_maximum_value_attr_0,
 		attrIdx___resource_block_2_0_PARAM4_ALERT_KEY_cil_minimum_value_attr_0,
+		attrIdx_MidTB_0_PARAM11_HMIACCESSCODE_cil_post_edit_actions_attr,
+		attrIdx_MidTB_0_PARAM14_SYSUNITVOLFLOW_cil_post_edit_actions_attr,
+		attrIdx_MidTB_0_PARAM16_SYSUNITMASSFLOW_cil_post_edit_actions_attr,
+		attrIdx_MidTB_0_PARAM18_SYSUNITDENSITY_MID_cil_post_edit_actions_attr,
+		attrIdx_MidTB_0_PARAM32_PROCPARAASSIGNLOWFLOW_cil_post_edit_actions_attr,
+		attrIdx_MidTB_0_PARAM82_AMPLIFIER_DEVICE_TYPE_cil_post_read_actions_attr,
+		attrIdx_SConTB_0_PARAM11_HMIACCESSCODE_cil_post_edit_actions_attr,
+		attrIdx_SConTB_0_PARAM22_SYSUNITMASSFLOW_cil_post_edit_actions_attr,
+		attrIdx_SConTB_0_PARAM23_SYSUNITVOLFLOW_cil_post_edit_actions_attr,
+		attrIdx_SConTB_0_PARAM26_SYSUNITDENSITY_MID_cil_post_edit_actions_attr,
+		attrIdx_MIDAdvDiagTB_0_PARAM11_HMIACCESSCODE_cil_post_edit_actions_attr,
+		attrIdx_MIDAdvDiagTB_0_PARAM92_SYSUNITVOLFLOW_cil_post_edit_actions_attr,
+		attrIdx_DisplayTB_0_PARAM11_HMIACCESSCODE_cil_post_edit_actions_attr,
+		attrIdx_DisplayTB_0_PARAM43_AMPLIFIER_DEVICE_TYPE_cil_post_read_actions_attr,
+		attrIdx_MidVisionTB_0_PARAM14_HMIACCESSCODE_cil_post_edit_actions_attr,
+		attrIdx_TotTB_0_PARAM11_HMIACCESSCODE_cil_post_edit_actions_attr,
+		attrIdx_TotTB_0_PARAM15_TOTASSIGN1_cil_post_edit_actions_attr,
+		attrIdx_TotTB_0_PARAM21_TOTASSIGN2_cil_post_edit_actions_attr,
+		attrIdx_TotTB_0_PARAM27_TOTASSIGN3_cil_post_edit_actions_attr,
+		attrIdx_TotTB_0_PARAM32_AMPLIFIER_DEVICE_TYPE_cil_post_read_actions_attr,
+		attrIdx_DTMObjects_0_LOCAL3_DEVICETYPE_LOCAL_cil_post_edit_actions_attr,
+		attrIdx___DDC_addons_0_MENU2___DDC__download_menu_cil_pre_edit_actions_attr,
+		attrIdx___DDC_addons_0_MENU2___DDC__download_menu_cil_post_edit_actions_attr,
 	}
 }
