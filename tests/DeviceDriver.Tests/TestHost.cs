@@ -105,11 +105,16 @@ namespace DeviceDriver.Tests
             return outcome;
         }
 
-        public object Get(eAttributeIdx attr, eOnOfflineIdx idx = eOnOfflineIdx.Offline)
+        public IAttributeValueBase Observe(eAttributeIdx attr, eOnOfflineIdx idx = eOnOfflineIdx.Offline)
         {
             tAttributeFlags attrflags;
             tParamFlags paramflags;
-            return ((IAttrValueSingleValueBase)Driver.AttributeComputation.TriggerObserve(attr, idx, out attrflags, out paramflags)).GetValueAnyType();
+            return Driver.AttributeComputation.TriggerObserve(attr, idx, out attrflags, out paramflags);
+        }
+
+        public object Get(eAttributeIdx attr, eOnOfflineIdx idx = eOnOfflineIdx.Offline)
+        {
+            return ((IAttrValueSingleValueBase)Observe(attr, idx)).GetValueAnyType();
         }
     }
 }

@@ -8,17 +8,10 @@ namespace DeviceDriver.Tests
 {
     public class TypesTests
     {
-        static CAttrValueActions Actions(TestHost host, eAttributeIdx attr)
-        {
-            tAttributeFlags attrflags;
-            tParamFlags paramflags;
-            return (CAttrValueActions)host.Driver.AttributeComputation.TriggerObserve(attr, eOnOfflineIdx.Offline, out attrflags, out paramflags);
-        }
-
         [Fact]
         public void DownloadMenuPreEditActionsNameTheirMethods()
         {
-            var actions = Actions(new TestHost(), eAttributeIdx.attrIdx___DDC_addons_0_MENU2___DDC__download_menu_cil_pre_edit_actions_attr);
+            var actions = (CAttrValueActions)new TestHost().Observe(eAttributeIdx.attrIdx___DDC_addons_0_MENU2___DDC__download_menu_cil_pre_edit_actions_attr);
             Assert.Equal(5, actions.GetItemCount());
             string[] names = { "DTMOBJECTS.0.METHOD.COMPAREDEVICETYPE", "DTMOBJECTS.0.METHOD.METHODDOWNLOADSETTIMER",
                 "__DDC_ADDONS.0.METHOD.__DDC__METHOD_DOWNLOAD_SET_DEVICE_OUT_OF_SERVICE", "DTMOBJECTS.0.METHOD.SETDOWNLOADACTIVE",
@@ -35,7 +28,7 @@ namespace DeviceDriver.Tests
         [Fact]
         public void TLOIdZeroIsNoKindAndAnItemPastTheTableThrows()
         {
-            var postEdit = Actions(new TestHost(), eAttributeIdx.attrIdx___DDC_addons_0_MENU2___DDC__download_menu_cil_post_edit_actions_attr);
+            var postEdit = (CAttrValueActions)new TestHost().Observe(eAttributeIdx.attrIdx___DDC_addons_0_MENU2___DDC__download_menu_cil_post_edit_actions_attr);
             Assert.Equal(412, postEdit.GetItemAttribute_TLOId(3));
             Assert.Throws<IndexOutOfRangeException>(() => postEdit.GetItemAttribute_TLOId(4));
             Assert.Equal(eTLOKind.eTLOKind_None, CAttributeIdTable.GetTLOKind(0));
@@ -55,7 +48,7 @@ namespace DeviceDriver.Tests
         {
             var host = new TestHost();
             var attr = eAttributeIdx.attrIdx___DDC_addons_0_MENU2___DDC__download_menu_cil_pre_edit_actions_attr;
-            var list = Actions(host, attr);
+            var list = (CAttrValueActions)host.Observe(attr);
             var copy = (CAttrValueActions)host.Driver.AttributeComputation.AttributeGetValue(attr, eOnOfflineIdx.Online);
             copy.myFlags[2] = tListItemFlags.hidden;
             Assert.Equal((tListItemFlags)0, list.GetItem_Flags(2, null, eOnOfflineIdx.Offline));
