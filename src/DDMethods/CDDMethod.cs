@@ -1855,13 +1855,12 @@ namespace DeviceDriver.DDMethods
       }
       else if (o is double)
       {
-        // For doubles, the formatted number at the end overwrites the infinity text, so infinities
-        // come out in the normal numeric form.
+        ret = ((double)o).ToString(Format);
+        // For doubles too, the infinity text replaces the formatted number.
         if (double.IsNegativeInfinity((double)o))
           ret = "IEEE: -INFINITE";
         if (double.IsPositiveInfinity((double)o))
           ret = "IEEE: +INFINITE";
-        ret = ((double)o).ToString(Format);
       }
       else if (o is bool) ret = ((bool)o).ToString();
       else if (o is string) ret = (string)o;
@@ -3614,12 +3613,12 @@ namespace DeviceDriver.DDMethods
     {
       public readonly global::Types.tObserverCallBack ObserverCallback;
       private readonly Queue _receivedCallbacks;
-      private readonly System.Threading.AutoResetEvent _ReceivedEvent;
+      private readonly System.Threading.Semaphore _ReceivedEvent;
 
       public ObserverCallbackReceiver()
       {
         ObserverCallback = new global::Types.tObserverCallBack(this.myCallBackMethod);
-        _ReceivedEvent = new System.Threading.AutoResetEvent(false);
+        _ReceivedEvent = new System.Threading.Semaphore(0, int.MaxValue);
         _receivedCallbacks = new Queue();
       }
       public void WaitGetReceivedData(out global::Types.IAttributeValueBase value
@@ -3628,9 +3627,8 @@ namespace DeviceDriver.DDMethods
                                       , out int Attr
                                       , out global::Types.eOnOfflineIdx Status)
       {
-        // WaitOne runs outside the lock. The event is auto-reset, so several callbacks close
-        // together release only one wait, and later tuples stay queued until the next successful
-        // wait.
+        // WaitOne runs outside the lock. The semaphore counts the callbacks, so callbacks close
+        // together release one wait each, and every successful wait takes one queued tuple.
         _ReceivedEvent.WaitOne();
         lock (_receivedCallbacks.SyncRoot)
         {
@@ -3690,7 +3688,7 @@ namespace DeviceDriver.DDMethods
           _receivedCallbacks.Enqueue(Attr);
           _receivedCallbacks.Enqueue(Status);
         }
-        _ReceivedEvent.Set();
+        _ReceivedEvent.Release();
       }
     }
     #endregion

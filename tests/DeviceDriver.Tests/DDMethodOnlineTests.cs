@@ -113,6 +113,20 @@ namespace DeviceDriver.Tests
                 host.Run(method, online);
                 Assert.Equal((byte)expected, host.Param(result, online));
             }
+
+            // a read the device refuses gives 5, also when the host reads it again at the same time
+            var refusing = new TestHost();
+            bool again = false;
+            refusing.Driver.AttributeComputation.StartObserve(eAttributeIdx.attrIdx_Item635__ParamValueAttr, online, (value, attrflags, paramflags, attr, status) =>
+            {
+                if (!again && (paramflags & tParamFlags.runtimeErrMask) != 0)
+                {
+                    again = true;
+                    refusing.Driver.DeviceInteraction.Destroy(eParamIdx.idxParam_Item635, online);
+                }
+            });
+            refusing.Run(method, online);
+            Assert.Equal((byte)5, refusing.Param(result, online));
         }
 
         [Fact]

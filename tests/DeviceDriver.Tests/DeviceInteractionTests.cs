@@ -124,6 +124,15 @@ namespace DeviceDriver.Tests
             host.Set(sim, 1.0);
             host.Set(simUnit, 5);
             Assert.Equal(3600000f, host.Param(sim));
+            // so do the conductivity and the low-flow cut-off
+            var conductivity = eParamIdx.idxParam_MidTB_0_PARAM21_MEASVARCONDUCTIVITY;
+            var cutOn = eParamIdx.idxParam_MidTB_0_PARAM33_PROCPARALOWFLOWCUTONVAL;
+            host.Set(conductivity, 1.0);
+            host.Set(cutOn, 2.0);
+            host.Set(eParamIdx.idxParam_MidTB_0_PARAM22_SYSUNITCONDUCTIVITY, 1);
+            host.Set(eParamIdx.idxParam_MidTB_0_PARAM34_PROCPARALOWFLOWCUTONVAL_UNIT, 1);
+            Assert.Equal(10f, host.Param(conductivity));
+            Assert.Equal(120f, host.Param(cutOn));
             var massLabels = new List<object>();
             host.Driver.AttributeComputation.StartObserve(eAttributeIdx.attrIdx_DTMObjects_0_UNIT2_DTM_MASSFLOW_SCON_UNITREL_cil_unit_relation_attr, eOnOfflineIdx.Offline,
                 (value, attrflags, paramflags, attr, status) => massLabels.Add(((IAttrValueSingleValueBase)value).GetValueAnyType()));
