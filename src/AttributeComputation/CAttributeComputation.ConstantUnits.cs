@@ -28,7 +28,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 5;
             // The flag is cleared only after the id has been written. Observers woken on the next
             // line then see the new id together with a cleared update flag.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrf_Update);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             // Observers are informed after every call, even when the stored id did not change. For
             // example, id 5 written over an existing id 5 still raises a notification.
             me.AttributeInformObservers(attr, idx);
@@ -41,7 +41,7 @@ namespace DeviceDriver.AttributeComputation
                 ((CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 10;
             else
                 ((CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 5;
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrf_Update);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
         private static void StartCompute_attrIdx_MIDAdvDiagTB_0_PARAM23_MAINTMIDCOATINGPULSEDURATION_cil_constant_unit_attr(
@@ -53,7 +53,7 @@ CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.e
                 ((CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 6;
             else
                 ((CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 5;
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrf_Update);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
         private static void StartCompute_attrIdx_MIDAdvDiagTB_0_PARAM24_MAINTMIDCOATINGRECOVERYTIME_cil_constant_unit_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
@@ -64,7 +64,7 @@ CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.e
                 ((CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 8;
             else
                 ((CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 5;
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrf_Update);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
         private static void StartCompute_attrIdx_MIDAdvDiagTB_0_PARAM25_MAINTMIDFACREFVALCOATINGE1_cil_constant_unit_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
@@ -76,7 +76,7 @@ CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.e
                 ((CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 6;
             else
                 ((CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 5;
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrf_Update);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
         private static void StartCompute_attrIdx_MIDAdvDiagTB_0_PARAM26_MAINTMIDUSERREFVALCOATINGE1_cil_constant_unit_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
@@ -87,7 +87,7 @@ CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.e
                 ((CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 6;
             else
                 ((CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 5;
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrf_Update);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
         private static void StartCompute_attrIdx_MIDAdvDiagTB_0_PARAM41_MAINTMIDWARNLEVCOATINGE1_cil_constant_unit_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
@@ -98,7 +98,7 @@ CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.e
                 ((CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 6;
             else
                 ((CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 5;
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrf_Update);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
         private static void StartCompute_attrIdx_MIDAdvDiagTB_0_PARAM42_MAINTMIDFACREFVALCOATINGE2_cil_constant_unit_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
@@ -109,7 +109,7 @@ CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.e
                 ((CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 6;
             else
                 ((CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 5;
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrf_Update);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
         private static void StartCompute_attrIdx_MIDAdvDiagTB_0_PARAM59_MAINTMIDFACREFVALELECTRODEPOT1_cil_constant_unit_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
@@ -120,7 +120,7 @@ CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.e
                 ((CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 11;
             else
                 ((CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 5;
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrf_Update);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
         private static void StartCompute_attrIdx_MIDAdvDiagTB_0_PARAM60_MAINTMIDUSERREFVALELECTRODEPOT1_cil_constant_unit_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
@@ -131,7 +131,7 @@ CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.e
                 ((CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 11;
             else
                 ((CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 5;
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrf_Update);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
         private static void StartCompute_attrIdx_MIDAdvDiagTB_0_PARAM61_MAINTMIDACTVALELECTRODEPOT1_cil_constant_unit_attr(
@@ -143,7 +143,7 @@ CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.e
                 ((CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 11;
             else
                 ((CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 5;
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrf_Update);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
         private static void StartCompute_attrIdx_MIDAdvDiagTB_0_PARAM124_MAINTMIDWARNLEVNOISEVALUE_cil_constant_unit_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
@@ -154,7 +154,7 @@ CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.e
                 ((CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 11;
             else
                 ((CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 5;
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrf_Update);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -262,7 +262,7 @@ CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.e
             }
             // This step runs after the switch, so every selector, including unlisted ones, ends
             // with the flag cleared and observers informed.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrf_Update);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
         private static void StartCompute_attrIdx_TotTB_0_PARAM19_TOTSUM2_cil_constant_unit_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
@@ -360,7 +360,7 @@ CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.e
                     ((CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 5;
                     break;
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrf_Update);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
         private static void StartCompute_attrIdx_TotTB_0_PARAM25_TOTSUM3_cil_constant_unit_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
@@ -458,7 +458,7 @@ CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.e
                     ((CAttrValueStringId)(me.AttributeGetValue(attr, idx))).value = 5;
                     break;
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrf_Update);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
         #endregion

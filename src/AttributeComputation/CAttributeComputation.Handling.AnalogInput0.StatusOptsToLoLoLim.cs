@@ -4,7 +4,7 @@ namespace DeviceDriver.AttributeComputation
     {
         /// <summary>
         /// Sets the handling attribute of the analog input block's STATUS_OPTS parameter to
-        /// eH_ERROR or eH_READ from five other parameters. It then clears the delayed-computation
+        /// readOnly or readWrite from five other parameters. It then clears the computationHasToBeDone
         /// flag and notifies observers. The method is static and gets the instance as me. Every
         /// read uses the same idx as the attribute being written, so the inputs and the stored
         /// result come from the same value set. The attribute itself must hold a
@@ -17,32 +17,32 @@ namespace DeviceDriver.AttributeComputation
                global::Types.eOnOfflineIdx idx)
         {
             if (((((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 0) || (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1) && (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx) as DeviceDriver.Types.CAttrValueBitEnum1).value & 128) != 0))) && (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1) || ((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 2))) || ((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1))
-                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.eH_ERROR;
+                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.readOnly;
             else
-                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.eH_READ;
+                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.readWrite;
 
             // Runs only after a handling value has been written. If any cast in the condition
             // throws, this line is never reached and the flag stays set.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AF_HAS_BEEN_COMPUTED_DELAYED);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             // Last step, so observers are told only after both the new handling value and the
             // cleared flag are in place.
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
-        /// Handling of CHANNEL, with the same rule and order as STATUS_OPTS. It is ERROR on an
+        /// Handling of CHANNEL, with the same rule and order as STATUS_OPTS. It is readOnly on an
         /// active download, or on display locking 1 or 2 combined with no dataset or with the write
-        /// lock plus mode bit 128. It is READ otherwise.
+        /// lock plus mode bit 128. It is readWrite otherwise.
         /// </summary>
         private static void StartCompute_attrIdx___analog_input_block_0_PARAM15_CHANNEL_cil_handling_attr(CAttributeComputation me,
                DeviceDriver.Types.eAttributeIdx attr,
                global::Types.eOnOfflineIdx idx)
         {
             if (((((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 0) || (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1) && (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx) as DeviceDriver.Types.CAttrValueBitEnum1).value & 128) != 0))) && (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1) || ((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 2))) || ((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1))
-                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.eH_ERROR;
+                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.readOnly;
             else
-                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.eH_READ;
+                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.readWrite;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AF_HAS_BEEN_COMPUTED_DELAYED);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -54,11 +54,11 @@ namespace DeviceDriver.AttributeComputation
                global::Types.eOnOfflineIdx idx)
         {
             if (((((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 0) || (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1) && (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx) as DeviceDriver.Types.CAttrValueBitEnum1).value & 128) != 0))) && (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1) || ((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 2))) || ((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1))
-                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.eH_ERROR;
+                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.readOnly;
             else
-                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.eH_READ;
+                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.readWrite;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AF_HAS_BEEN_COMPUTED_DELAYED);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -70,27 +70,27 @@ namespace DeviceDriver.AttributeComputation
                global::Types.eOnOfflineIdx idx)
         {
             if (((((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 0) || (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1) && (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx) as DeviceDriver.Types.CAttrValueBitEnum1).value & 128) != 0))) && (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1) || ((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 2))) || ((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1))
-                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.eH_ERROR;
+                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.readOnly;
             else
-                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.eH_READ;
+                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.readWrite;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AF_HAS_BEEN_COMPUTED_DELAYED);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
         /// Handling of PV_FTIME, with the same rule as STATUS_OPTS. For example, DOWNLOAD_ACTIVE 1
-        /// alone already gives ERROR.
+        /// alone already gives readOnly.
         /// </summary>
         private static void StartCompute_attrIdx___analog_input_block_0_PARAM18_PV_FTIME_cil_handling_attr(CAttributeComputation me,
                DeviceDriver.Types.eAttributeIdx attr,
                global::Types.eOnOfflineIdx idx)
         {
             if (((((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 0) || (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1) && (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx) as DeviceDriver.Types.CAttrValueBitEnum1).value & 128) != 0))) && (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1) || ((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 2))) || ((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1))
-                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.eH_ERROR;
+                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.readOnly;
             else
-                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.eH_READ;
+                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.readWrite;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AF_HAS_BEEN_COMPUTED_DELAYED);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -101,11 +101,11 @@ namespace DeviceDriver.AttributeComputation
                global::Types.eOnOfflineIdx idx)
         {
             if (((((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 0) || (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1) && (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx) as DeviceDriver.Types.CAttrValueBitEnum1).value & 128) != 0))) && (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1) || ((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 2))) || ((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1))
-                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.eH_ERROR;
+                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.readOnly;
             else
-                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.eH_READ;
+                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.readWrite;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AF_HAS_BEEN_COMPUTED_DELAYED);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -116,11 +116,11 @@ namespace DeviceDriver.AttributeComputation
                global::Types.eOnOfflineIdx idx)
         {
             if (((((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 0) || (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1) && (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx) as DeviceDriver.Types.CAttrValueBitEnum1).value & 128) != 0))) && (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1) || ((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 2))) || ((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1))
-                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.eH_ERROR;
+                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.readOnly;
             else
-                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.eH_READ;
+                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.readWrite;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AF_HAS_BEEN_COMPUTED_DELAYED);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -131,11 +131,11 @@ namespace DeviceDriver.AttributeComputation
                global::Types.eOnOfflineIdx idx)
         {
             if (((((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 0) || (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1) && (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx) as DeviceDriver.Types.CAttrValueBitEnum1).value & 128) != 0))) && (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1) || ((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 2))) || ((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1))
-                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.eH_ERROR;
+                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.readOnly;
             else
-                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.eH_READ;
+                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.readWrite;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AF_HAS_BEEN_COMPUTED_DELAYED);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -146,11 +146,11 @@ namespace DeviceDriver.AttributeComputation
                global::Types.eOnOfflineIdx idx)
         {
             if (((((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 0) || (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1) && (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx) as DeviceDriver.Types.CAttrValueBitEnum1).value & 128) != 0))) && (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1) || ((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 2))) || ((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1))
-                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.eH_ERROR;
+                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.readOnly;
             else
-                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.eH_READ;
+                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.readWrite;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AF_HAS_BEEN_COMPUTED_DELAYED);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -161,11 +161,11 @@ namespace DeviceDriver.AttributeComputation
                global::Types.eOnOfflineIdx idx)
         {
             if (((((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 0) || (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1) && (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx) as DeviceDriver.Types.CAttrValueBitEnum1).value & 128) != 0))) && (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1) || ((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 2))) || ((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1))
-                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.eH_ERROR;
+                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.readOnly;
             else
-                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.eH_READ;
+                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.readWrite;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AF_HAS_BEEN_COMPUTED_DELAYED);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -176,11 +176,11 @@ namespace DeviceDriver.AttributeComputation
                global::Types.eOnOfflineIdx idx)
         {
             if (((((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 0) || (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1) && (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx) as DeviceDriver.Types.CAttrValueBitEnum1).value & 128) != 0))) && (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1) || ((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 2))) || ((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1))
-                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.eH_ERROR;
+                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.readOnly;
             else
-                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.eH_READ;
+                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.readWrite;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AF_HAS_BEEN_COMPUTED_DELAYED);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -191,28 +191,28 @@ namespace DeviceDriver.AttributeComputation
                global::Types.eOnOfflineIdx idx)
         {
             if (((((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 0) || (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1) && (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx) as DeviceDriver.Types.CAttrValueBitEnum1).value & 128) != 0))) && (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1) || ((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 2))) || ((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1))
-                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.eH_ERROR;
+                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.readOnly;
             else
-                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.eH_READ;
+                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.readWrite;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AF_HAS_BEEN_COMPUTED_DELAYED);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
-        /// Handling of LO_LO_LIM, with the same rule and steps as STATUS_OPTS. It is ERROR for an
+        /// Handling of LO_LO_LIM, with the same rule and steps as STATUS_OPTS. It is readOnly for an
         /// active download or for display locking with no dataset or with write lock plus mode bit
-        /// 128, and READ otherwise.
+        /// 128, and readWrite otherwise.
         /// </summary>
         private static void StartCompute_attrIdx___analog_input_block_0_PARAM32_LO_LO_LIM_cil_handling_attr(CAttributeComputation me,
                DeviceDriver.Types.eAttributeIdx attr,
                global::Types.eOnOfflineIdx idx)
         {
             if (((((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 0) || (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1) && (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx) as DeviceDriver.Types.CAttrValueBitEnum1).value & 128) != 0))) && (((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1) || ((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 2))) || ((me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx) as DeviceDriver.Types.CAttrValueEnum1).value == 1))
-                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.eH_ERROR;
+                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.readOnly;
             else
-                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.eH_READ;
+                (me.AttributeGetValue(attr, idx) as DeviceDriver.Types.CAttrValueHandling).value = global::Types.eHandling.readWrite;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.AF_HAS_BEEN_COMPUTED_DELAYED);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
     }

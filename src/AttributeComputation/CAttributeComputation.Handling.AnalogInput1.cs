@@ -28,7 +28,7 @@ namespace DeviceDriver.AttributeComputation
             // The write lock alone never makes the attribute read-only. It also needs the mode bit
             // and a display locking value of 1 or 2. For example, WRITE_LOCK 1, MODE_BLK2_ACTUAL
             // 136 (136 & 128 = 128, bit set), HMISTATELOCKING 0 and DOWNLOAD_ACTIVE 0 still give
-            // readWrite_notInFlashDevice. Evaluation stops once the result is known, so when
+            // readWrite. Evaluation stops once the result is known, so when
             // DATASETSTATE is 0 the lock and mode are not read. HMISTATELOCKING is fetched twice, once
             // for each value it is compared with. Each cast assumes the parameter holds exactly
             // that value type, and any other type throws InvalidCastException.
@@ -41,11 +41,11 @@ namespace DeviceDriver.AttributeComputation
             )
                 ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite_notInFlashDevice;
+                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
 
-            // The menu-methods flag is cleared on both branches, whatever handling was chosen.
+            // computationHasToBeDone is cleared on both branches, whatever handling was chosen.
             // This method never sets it.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.MaskAttrMenuMethodsEnabled);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             // Observers are informed only after the handling value and the flags have both been
             // updated, so the notification reflects both changes.
             me.AttributeInformObservers(attr, idx);
@@ -66,9 +66,9 @@ namespace DeviceDriver.AttributeComputation
             )
                 ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite_notInFlashDevice;
+                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.MaskAttrMenuMethodsEnabled);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -87,16 +87,16 @@ namespace DeviceDriver.AttributeComputation
             )
                 ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite_notInFlashDevice;
+                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.MaskAttrMenuMethodsEnabled);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
 
         /// <summary>
         /// DECIMAL shares the OUT_SCALE rule. It is read-only during a download, or with no data
         /// set or under the combined write lock and mode bit, each with display locking 1 or 2.
-        /// Otherwise it is readWrite_notInFlashDevice.
+        /// Otherwise it is readWrite.
         /// </summary>
         static void StartCompute_attrIdx___analog_input_block_1_PARAM11_OUT_SCALE4_DECIMAL_cil_handling_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, OnOffline idx)
         {
@@ -109,9 +109,9 @@ namespace DeviceDriver.AttributeComputation
             )
                 ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite_notInFlashDevice;
+                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.MaskAttrMenuMethodsEnabled);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -130,9 +130,9 @@ namespace DeviceDriver.AttributeComputation
             )
                 ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite_notInFlashDevice;
+                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.MaskAttrMenuMethodsEnabled);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -151,9 +151,9 @@ namespace DeviceDriver.AttributeComputation
             )
                 ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite_notInFlashDevice;
+                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.MaskAttrMenuMethodsEnabled);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -172,9 +172,9 @@ namespace DeviceDriver.AttributeComputation
             )
                 ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite_notInFlashDevice;
+                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.MaskAttrMenuMethodsEnabled);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -193,9 +193,9 @@ namespace DeviceDriver.AttributeComputation
             )
                 ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite_notInFlashDevice;
+                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.MaskAttrMenuMethodsEnabled);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -214,9 +214,9 @@ namespace DeviceDriver.AttributeComputation
             )
                 ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite_notInFlashDevice;
+                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.MaskAttrMenuMethodsEnabled);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -235,9 +235,9 @@ namespace DeviceDriver.AttributeComputation
             )
                 ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite_notInFlashDevice;
+                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.MaskAttrMenuMethodsEnabled);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -256,14 +256,14 @@ namespace DeviceDriver.AttributeComputation
             )
                 ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite_notInFlashDevice;
+                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.MaskAttrMenuMethodsEnabled);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
 
         /// <summary>
-        /// PV_FTIME uses the shared rule. Like the others, it clears the menu-methods flag and
+        /// PV_FTIME uses the shared rule. Like the others, it clears computationHasToBeDone and
         /// informs observers after setting the handling.
         /// </summary>
         static void StartCompute_attrIdx___analog_input_block_1_PARAM18_PV_FTIME_cil_handling_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, OnOffline idx)
@@ -277,15 +277,14 @@ namespace DeviceDriver.AttributeComputation
             )
                 ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite_notInFlashDevice;
+                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.MaskAttrMenuMethodsEnabled);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
 
         /// <summary>
-        /// HI_HI_PRI uses the shared rule. The writable outcome is always
-        /// readWrite_notInFlashDevice, never a plain read-write handling.
+        /// HI_HI_PRI uses the shared rule. The writable outcome is readWrite.
         /// </summary>
         static void StartCompute_attrIdx___analog_input_block_1_PARAM25_HI_HI_PRI_cil_handling_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, OnOffline idx)
         {
@@ -298,9 +297,9 @@ namespace DeviceDriver.AttributeComputation
             )
                 ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite_notInFlashDevice;
+                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.MaskAttrMenuMethodsEnabled);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
         #endregion

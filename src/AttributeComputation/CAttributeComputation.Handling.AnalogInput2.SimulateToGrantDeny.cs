@@ -29,14 +29,14 @@ namespace DeviceDriver.AttributeComputation
             ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)2))
           ||
             (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == (int)1))
-           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.ro_no_handling;
+           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readOnly;
           else
-           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.rw_no_handling;
+           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readWrite;
 
           // This runs after the handling is written and before observers are told. A notified
-          // observer therefore already sees both the new handling and the cleared IsValueValid
-          // flag.
-          me.AttributeDelFlags(attr,idx,tAttributeFlags.IsValueValid);
+          // observer therefore already sees both the new handling and the cleared
+          // computationHasToBeDone flag.
+          me.AttributeDelFlags(attr,idx,tAttributeFlags.computationHasToBeDone);
           // This runs on both branches. Observers are notified even when the computed handling
           // equals the one already stored.
           me.AttributeInformObservers(attr,idx);
@@ -64,11 +64,11 @@ namespace DeviceDriver.AttributeComputation
             ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)2))
           ||
             (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == (int)1))
-           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.ro_no_handling;
+           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readOnly;
           else
-           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.rw_no_handling;
+           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readWrite;
 
-          me.AttributeDelFlags(attr,idx,tAttributeFlags.IsValueValid);
+          me.AttributeDelFlags(attr,idx,tAttributeFlags.computationHasToBeDone);
           me.AttributeInformObservers(attr,idx);
         }
 
@@ -99,16 +99,16 @@ namespace DeviceDriver.AttributeComputation
             ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)2))
           ||
             (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == (int)1))
-           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.ro_no_handling;
+           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readOnly;
           else
-           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.rw_no_handling;
+           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readWrite;
           }
           else
-           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.rw_no_handling;
+           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readWrite;
 
           // The flag is cleared and observers are notified after either branch. This includes the
           // branch taken when block-error bit 8 is clear.
-          me.AttributeDelFlags(attr,idx,tAttributeFlags.IsValueValid);
+          me.AttributeDelFlags(attr,idx,tAttributeFlags.computationHasToBeDone);
           me.AttributeInformObservers(attr,idx);
         }
 
@@ -132,11 +132,11 @@ namespace DeviceDriver.AttributeComputation
             ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)2))
           ||
             (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == (int)1))
-           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.ro_no_handling;
+           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readOnly;
           else
-           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.rw_no_handling;
+           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readWrite;
 
-          me.AttributeDelFlags(attr,idx,tAttributeFlags.IsValueValid);
+          me.AttributeDelFlags(attr,idx,tAttributeFlags.computationHasToBeDone);
           me.AttributeInformObservers(attr,idx);
         }
 
@@ -159,11 +159,11 @@ namespace DeviceDriver.AttributeComputation
             ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)2))
           ||
             (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == (int)1))
-           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.ro_no_handling;
+           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readOnly;
           else
-           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.rw_no_handling;
+           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readWrite;
 
-          me.AttributeDelFlags(attr,idx,tAttributeFlags.IsValueValid);
+          me.AttributeDelFlags(attr,idx,tAttributeFlags.computationHasToBeDone);
           me.AttributeInformObservers(attr,idx);
         }
 
@@ -182,11 +182,11 @@ namespace DeviceDriver.AttributeComputation
             ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)2))
           ||
             (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == (int)1))
-           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.ro_no_handling;
+           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readOnly;
           else
-           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.rw_no_handling;
+           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readWrite;
 
-          me.AttributeDelFlags(attr,idx,tAttributeFlags.IsValueValid);
+          me.AttributeDelFlags(attr,idx,tAttributeFlags.computationHasToBeDone);
           me.AttributeInformObservers(attr,idx);
         }
 
@@ -205,11 +205,11 @@ namespace DeviceDriver.AttributeComputation
             ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)2))
           ||
             (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == (int)1))
-           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.ro_no_handling;
+           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readOnly;
           else
-           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.rw_no_handling;
+           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readWrite;
 
-          me.AttributeDelFlags(attr,idx,tAttributeFlags.IsValueValid);
+          me.AttributeDelFlags(attr,idx,tAttributeFlags.computationHasToBeDone);
           me.AttributeInformObservers(attr,idx);
         }
 
@@ -232,11 +232,11 @@ namespace DeviceDriver.AttributeComputation
             ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)2))
           ||
             (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == (int)1))
-           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.ro_no_handling;
+           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readOnly;
           else
-           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.rw_no_handling;
+           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readWrite;
 
-          me.AttributeDelFlags(attr,idx,tAttributeFlags.IsValueValid);
+          me.AttributeDelFlags(attr,idx,tAttributeFlags.computationHasToBeDone);
           me.AttributeInformObservers(attr,idx);
         }
 
@@ -259,11 +259,11 @@ namespace DeviceDriver.AttributeComputation
             ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)2))
           ||
             (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == (int)1))
-           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.ro_no_handling;
+           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readOnly;
           else
-           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.rw_no_handling;
+           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readWrite;
 
-          me.AttributeDelFlags(attr,idx,tAttributeFlags.IsValueValid);
+          me.AttributeDelFlags(attr,idx,tAttributeFlags.computationHasToBeDone);
           me.AttributeInformObservers(attr,idx);
         }
 
@@ -282,11 +282,11 @@ namespace DeviceDriver.AttributeComputation
             ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)2))
           ||
             (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == (int)1))
-           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.ro_no_handling;
+           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readOnly;
           else
-           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.rw_no_handling;
+           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readWrite;
 
-          me.AttributeDelFlags(attr,idx,tAttributeFlags.IsValueValid);
+          me.AttributeDelFlags(attr,idx,tAttributeFlags.computationHasToBeDone);
           me.AttributeInformObservers(attr,idx);
         }
 
@@ -305,11 +305,11 @@ namespace DeviceDriver.AttributeComputation
             ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)2))
           ||
             (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == (int)1))
-           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.ro_no_handling;
+           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readOnly;
           else
-           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.rw_no_handling;
+           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readWrite;
 
-          me.AttributeDelFlags(attr,idx,tAttributeFlags.IsValueValid);
+          me.AttributeDelFlags(attr,idx,tAttributeFlags.computationHasToBeDone);
           me.AttributeInformObservers(attr,idx);
         }
 
@@ -332,11 +332,11 @@ namespace DeviceDriver.AttributeComputation
             ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)2))
           ||
             (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == (int)1))
-           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.ro_no_handling;
+           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readOnly;
           else
-           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.rw_no_handling;
+           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readWrite;
 
-          me.AttributeDelFlags(attr,idx,tAttributeFlags.IsValueValid);
+          me.AttributeDelFlags(attr,idx,tAttributeFlags.computationHasToBeDone);
           me.AttributeInformObservers(attr,idx);
         }
 
@@ -359,11 +359,11 @@ namespace DeviceDriver.AttributeComputation
             ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)2))
           ||
             (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == (int)1))
-           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.ro_no_handling;
+           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readOnly;
           else
-           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.rw_no_handling;
+           (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readWrite;
 
-          me.AttributeDelFlags(attr,idx,tAttributeFlags.IsValueValid);
+          me.AttributeDelFlags(attr,idx,tAttributeFlags.computationHasToBeDone);
           me.AttributeInformObservers(attr,idx);
         }
 

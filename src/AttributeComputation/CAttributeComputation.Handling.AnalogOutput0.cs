@@ -5,10 +5,10 @@ namespace DeviceDriver.AttributeComputation
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
         /// <summary>
-        /// Recomputes whether this attribute may be edited (HandlingReadWrite) or only read
-        /// (HandlingRead). The result is ReadWrite when DOWNLOAD_ACTIVE is 1, or when both of these
+        /// Recomputes whether this attribute may only be read (readOnly) or edited
+        /// (readWrite). The result is readOnly when DOWNLOAD_ACTIVE is 1, or when both of these
         /// hold: DATASETSTATE is 0 or (WRITE_LOCK is 1 and bit 128 of the actual block mode is
-        /// set); and HMISTATELOCKING is 1 or 2. Every other combination gives HandlingRead. Every
+        /// set); and HMISTATELOCKING is 1 or 2. Every other combination gives readWrite. Every
         /// value is read with the same idx, so the online and offline copies are judged separately.
         /// </summary>
         private static void StartCompute_attrIdx___analog_output_block_0_PARAM11_PV_SCALE4_DECIMAL_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
@@ -16,8 +16,8 @@ namespace DeviceDriver.AttributeComputation
             // C# binds && tighter than ||, so WRITE_LOCK and the mode bit form one term that is
             // OR-ed with DATASETSTATE. That term is AND-ed with the locking test, and
             // DOWNLOAD_ACTIVE is OR-ed last and overrides all the rest. Example: state 1, lock 1,
-            // mode 0x80, locking 2, download 0 gives ReadWrite. State 0, locking 0, download 0
-            // gives Read. Any state with download 1 gives ReadWrite. HMISTATELOCKING is fetched
+            // mode 0x80, locking 2, download 0 gives readOnly. State 0, locking 0, download 0
+            // gives readWrite. Any state with download 1 gives readOnly. HMISTATELOCKING is fetched
             // twice, once for each allowed value; both calls use the same idx.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
                  || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1
@@ -25,13 +25,13 @@ namespace DeviceDriver.AttributeComputation
                 && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
                     || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
                 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HandlingReadWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HandlingRead;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
             // The changed flag is cleared before observers are called, so a handler that reads the
             // flags sees this attribute as settled. A handler that recomputes from the flags does
             // not pick it up again.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.FlagStateChanged);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             // Observers run only after the new handling value is stored, so they always read the
             // result of this computation.
             me.AttributeInformObservers(attr, idx);
@@ -40,9 +40,9 @@ namespace DeviceDriver.AttributeComputation
 		
         
         /// <summary>
-        /// Same handling rule as the other settings of this block: ReadWrite when a download is
+        /// Same handling rule as the other settings of this block: readOnly when a download is
         /// active, or when (data set state 0 or write lock 1 with mode bit 128) holds together with
-        /// display locking 1 or 2. Otherwise the result is Read.
+        /// display locking 1 or 2. Otherwise the result is readWrite.
         /// </summary>
         private static void StartCompute_attrIdx___analog_output_block_0_PARAM12_XD_SCALE1_EU_100_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
@@ -55,11 +55,11 @@ namespace DeviceDriver.AttributeComputation
                 && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
                     || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
                 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HandlingReadWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HandlingRead;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
             // The flag is cleared before notification so that observers see a settled attribute.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.FlagStateChanged);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
 
         }
@@ -68,24 +68,24 @@ namespace DeviceDriver.AttributeComputation
 
         /// <summary>
         /// Computes the handling attribute by the shared block rule. DOWNLOAD_ACTIVE 1 gives
-        /// ReadWrite. Otherwise the data set or lock term must hold and HMISTATELOCKING must be 1
+        /// readOnly. Otherwise the data set or lock term must hold and HMISTATELOCKING must be 1
         /// or 2.
         /// </summary>
         private static void StartCompute_attrIdx___analog_output_block_0_PARAM12_XD_SCALE2_EU_0_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
-            // Example: state 0, lock 0, locking 1, download 0 gives ReadWrite. The same values
-            // with locking 3 give Read.
+            // Example: state 0, lock 0, locking 1, download 0 gives readOnly. The same values
+            // with locking 3 give readWrite.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
                  || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1
                     && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)
                 && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
                     || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
                 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HandlingReadWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HandlingRead;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
             // Clear first, then notify; the order matches every sibling method.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.FlagStateChanged);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
  
         }
@@ -104,11 +104,11 @@ namespace DeviceDriver.AttributeComputation
                 && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
                     || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
                 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HandlingReadWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HandlingRead;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
             // Observers are notified after the flag is cleared.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.FlagStateChanged);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
   
         }
@@ -121,7 +121,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___analog_output_block_0_PARAM12_XD_SCALE4_DECIMAL_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
-            // A download in progress (value 1) gives ReadWrite even when display locking is
+            // A download in progress (value 1) gives readOnly even when display locking is
             // neither 1 nor 2.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
                  || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1
@@ -129,11 +129,11 @@ namespace DeviceDriver.AttributeComputation
                 && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
                     || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
                 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HandlingReadWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HandlingRead;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
             // Clear the changed flag before observers run, as in the other computations.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.FlagStateChanged);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
   
         }
@@ -154,11 +154,11 @@ namespace DeviceDriver.AttributeComputation
                 && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
                     || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
                 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HandlingReadWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HandlingRead;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
             // The flag is cleared first, so a notified observer does not see a pending change.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.FlagStateChanged);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
 
         }
@@ -177,11 +177,11 @@ namespace DeviceDriver.AttributeComputation
                 && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
                     || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
                 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HandlingReadWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HandlingRead;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
             // Flag clearing precedes notification.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.FlagStateChanged);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
        
         }
@@ -200,11 +200,11 @@ namespace DeviceDriver.AttributeComputation
                 && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
                     || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
                 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HandlingReadWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HandlingRead;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
             // Cleared before observers are informed.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.FlagStateChanged);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
    
         }
@@ -216,7 +216,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___analog_output_block_0_PARAM15_STATUS_OPTS_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
-            // Read wins only when download is not 1 and either the locking test or the state and
+            // readWrite wins only when download is not 1 and either the locking test or the state and
             // lock term fails.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
                  || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1
@@ -224,11 +224,11 @@ namespace DeviceDriver.AttributeComputation
                 && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
                     || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
                 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HandlingReadWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HandlingRead;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
             // Order: clear the flag, then inform observers.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.FlagStateChanged);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
 
         }
@@ -242,18 +242,18 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___analog_output_block_0_PARAM18_SP_RATE_DN_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
-            // Example: state 2, lock 1, mode 0x81 (bit 128 set), locking 1 gives ReadWrite.
+            // Example: state 2, lock 1, mode 0x81 (bit 128 set), locking 1 gives readOnly.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
                  || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1
                     && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)
                 && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
                     || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
                 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HandlingReadWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HandlingRead;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
             // Cleared before notification.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.FlagStateChanged);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
 
         }
@@ -272,11 +272,11 @@ namespace DeviceDriver.AttributeComputation
                 && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
                     || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
                 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HandlingReadWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HandlingRead;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
             // Observers are informed only after the flag is cleared.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.FlagStateChanged);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         
         }
@@ -296,11 +296,11 @@ namespace DeviceDriver.AttributeComputation
                 && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
                     || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
                 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HandlingReadWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HandlingRead;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
             // Clear the flag, then notify.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.FlagStateChanged);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
   
         }
@@ -320,12 +320,12 @@ namespace DeviceDriver.AttributeComputation
                 && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1
                     || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
                 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HandlingReadWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.HandlingRead;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
             // The flag is cleared before observers run, matching all the other handling
             // computations.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.FlagStateChanged);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
 
         }

@@ -30,16 +30,16 @@ namespace DeviceDriver.AttributeComputation
             // locking value, such as 0 or 3, leaves the attribute at handling 1 unless a download
             // is running.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x00000080) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)3);
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)1);
-            // Valid is cleared only after the new handling value has been stored. An attribute can
-            // therefore carry a fresh value while still being marked as not yet valid, and the
-            // computation cycle is left to set Valid again.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Valid);
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
+            // computationHasToBeDone is cleared only after the new handling value has been
+            // stored, so the attribute is never marked computed while it still holds the old value.
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             // Observers are told only after both the value and the flags have changed. A listener
-            // reacting to this call therefore sees the new handling value with Valid already
-            // cleared. Informing them earlier would hand them the old value.
+            // reacting to this call therefore sees the new handling value with
+            // computationHasToBeDone already cleared. Informing them earlier would hand them the old
+            // value.
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -59,11 +59,11 @@ namespace DeviceDriver.AttributeComputation
             // keeps the same handling as the format attribute, so a change to the rule must be
             // made in every one of these routines to keep the settings consistent.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x00000080) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)3);
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)1);
-            // The ordering rule is the same here: store the value, then clear Valid.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Valid);
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
+            // The ordering rule is the same here: store the value, then clear computationHasToBeDone.
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             // Observers must come last, for the same reason as in the PARAM29 routine.
             me.AttributeInformObservers(attr, idx);
         }
@@ -83,11 +83,11 @@ namespace DeviceDriver.AttributeComputation
             // Line assignment follows the same lock rule. A running download overrides everything
             // and gives handling 3.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x00000080) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)3);
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)1);
-            // Valid is cleared after the assignment, never before it.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Valid);
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
+            // computationHasToBeDone is cleared after the assignment, never before it.
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             // Notification must follow the flag change so listeners do not read a stale state.
             me.AttributeInformObservers(attr, idx);
         }
@@ -107,11 +107,11 @@ namespace DeviceDriver.AttributeComputation
             // This is the same rule for the 100 % value setting. Mode bit 0x80 matters only
             // together with write lock 1. With write lock 0 the mode bits are ignored.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x00000080) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)3);
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)1);
-            // The value is stored before Valid is cleared.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Valid);
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
+            // The value is stored before computationHasToBeDone is cleared.
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             // Observers are informed last.
             me.AttributeInformObservers(attr, idx);
         }
@@ -130,11 +130,11 @@ namespace DeviceDriver.AttributeComputation
         {
             // This condition mirrors the format "ADD" rule above, term for term.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x00000080) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)3);
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)1);
-            // Valid is removed after the handling has been set.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Valid);
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
+            // computationHasToBeDone is removed after the handling has been set.
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             // Notification comes after both changes.
             me.AttributeInformObservers(attr, idx);
         }
@@ -154,11 +154,11 @@ namespace DeviceDriver.AttributeComputation
             // Locking states 1 and 2 act alike here, and no other locking value is tested. This
             // routine has to stay identical to its siblings.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x00000080) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)3);
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)1);
-            // The value is written before Valid is cleared.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Valid);
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
+            // The value is written before computationHasToBeDone is cleared.
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             // Listeners must be told after the flag update.
             me.AttributeInformObservers(attr, idx);
         }
@@ -178,11 +178,11 @@ namespace DeviceDriver.AttributeComputation
             // The INFO settings use exactly the rule of the ADD and MULTADD settings. A dataset
             // state of 0 counts only while the locking state is 1 or 2.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x00000080) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)3);
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)1);
-            // Valid is cleared after the handling is stored.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Valid);
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
+            // computationHasToBeDone is cleared after the handling is stored.
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             // Observers are notified last.
             me.AttributeInformObservers(attr, idx);
         }
@@ -202,11 +202,11 @@ namespace DeviceDriver.AttributeComputation
             // This is the same combined test. Worked case: dataset state 0, locking 2 and download
             // 0 give handling 3, while dataset state 0 with locking 0 gives handling 1.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x00000080) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)3);
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)1);
-            // The value is set first, then Valid is cleared.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Valid);
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
+            // The value is set first, then computationHasToBeDone is cleared.
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             // Observers are informed after both steps.
             me.AttributeInformObservers(attr, idx);
         }
@@ -226,11 +226,11 @@ namespace DeviceDriver.AttributeComputation
             // The format INFO setting follows the shared rule. A download running with value 1
             // alone selects handling 3.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x00000080) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)3);
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)1);
-            // Valid is cleared only after the assignment.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Valid);
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
+            // computationHasToBeDone is cleared only after the assignment.
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             // Notification must be the final step.
             me.AttributeInformObservers(attr, idx);
         }
@@ -249,11 +249,11 @@ namespace DeviceDriver.AttributeComputation
         {
             // This condition must stay identical to those of the other display settings.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x00000080) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)3);
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)1);
-            // The value is stored before the Valid flag is removed.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Valid);
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
+            // The value is stored before computationHasToBeDone is removed.
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             // Observers come last so that they see the new handling.
             me.AttributeInformObservers(attr, idx);
         }
@@ -272,11 +272,11 @@ namespace DeviceDriver.AttributeComputation
         {
             // Multi-line assignment INFO follows the same lock and download rule.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x00000080) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)3);
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)1);
-            // Valid is cleared after the handling has been written.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Valid);
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
+            // computationHasToBeDone is cleared after the handling has been written.
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             // Notification comes after the flag change.
             me.AttributeInformObservers(attr, idx);
         }
@@ -296,11 +296,11 @@ namespace DeviceDriver.AttributeComputation
             // The condition is unchanged from its siblings. Write lock 1 needs mode bit 0x80 as
             // well to count.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x00000080) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)3);
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)1);
-            // The value is set first, then Valid is cleared.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Valid);
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
+            // The value is set first, then computationHasToBeDone is cleared.
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             // Listeners are informed last.
             me.AttributeInformObservers(attr, idx);
         }
@@ -320,11 +320,11 @@ namespace DeviceDriver.AttributeComputation
             // This is the last copy of the shared rule. Handling is 3 when a download is active or
             // when the lock group and the locking state 1 or 2 both hold; otherwise it is 1.
             if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x00000080) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)3);
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)1);
-            // Valid is cleared after the assignment.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Valid);
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
+            // computationHasToBeDone is cleared after the assignment.
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             // Notification is the final step so that observers see the new value.
             me.AttributeInformObservers(attr, idx);
         }

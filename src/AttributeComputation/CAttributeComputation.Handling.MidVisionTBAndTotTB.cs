@@ -6,9 +6,9 @@ namespace DeviceDriver.AttributeComputation
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
         /// <summary>
-        /// Sets this parameter's handling attribute for the given idx to MonitorHandling (view
-        /// only) or PermanentHandling (editable), then informs observers. The result is
-        /// MonitorHandling in two cases. The first is a download being active. The second is
+        /// Sets this parameter's handling attribute for the given idx to readOnly (view
+        /// only) or readWrite (editable), then informs observers. The result is
+        /// readOnly in two cases. The first is a download being active. The second is
         /// display locking at 1 or 2, together with either a data set state of 0 or a write lock of
         /// 1 with mode bit 128 set. Every parameter read and the attribute write use the same idx,
         /// so each idx is computed on its own.
@@ -18,22 +18,22 @@ namespace DeviceDriver.AttributeComputation
             // The data-set and write-lock checks are grouped under the display-locking test. So a
             // data set state of 0 leaves the parameter editable while display locking is neither 1
             // nor 2 and no download is active. Example: data set 1, write lock 1, mode 0x88,
-            // locking 2, download 0 gives MonitorHandling. The same inputs with mode 0x08 give
-            // PermanentHandling, because bit 128 is clear. Download 1 gives MonitorHandling
+            // locking 2, download 0 gives readOnly. The same inputs with mode 0x08 give
+            // readWrite, because bit 128 is clear. Download 1 gives readOnly
             // whatever the other values are.
             if ((((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_MidVisionTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.MonitorHandling;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.readOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.PermanentHandling;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.readWrite;
             }
             // Both branches reach this point, so observers are informed on every run, even when
             // the handling value did not change. Keep this flag clearing before
             // AttributeInformObservers; swapped, the notification would run while
-            // ATTR_FLAG_NO_INFORM_OBS is still set.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_FLAG_NO_INFORM_OBS);
+            // computationHasToBeDone is still set.
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.computationHasToBeDone);
             // Runs after the new handling value is written, so observers see the updated value.
             me.AttributeInformObservers(attr, idx);
         }
@@ -47,14 +47,14 @@ namespace DeviceDriver.AttributeComputation
             // every copy in this file.
             if ((((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_MidVisionTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.MonitorHandling;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.readOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.PermanentHandling;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.readWrite;
             }
             // Same order as above: clear the flag, then inform observers.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_FLAG_NO_INFORM_OBS);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -65,14 +65,14 @@ namespace DeviceDriver.AttributeComputation
         {
             if ((((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_MidVisionTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.MonitorHandling;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.readOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.PermanentHandling;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.readWrite;
             }
             // Same order as above: clear the flag, then inform observers.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_FLAG_NO_INFORM_OBS);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -83,14 +83,14 @@ namespace DeviceDriver.AttributeComputation
         {
             if ((((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_MidVisionTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.MonitorHandling;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.readOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.PermanentHandling;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.readWrite;
             }
             // Same order as above: clear the flag, then inform observers.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_FLAG_NO_INFORM_OBS);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -101,14 +101,14 @@ namespace DeviceDriver.AttributeComputation
         {
             if ((((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_MidVisionTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.MonitorHandling;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.readOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.PermanentHandling;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.readWrite;
             }
             // Same order as above: clear the flag, then inform observers.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_FLAG_NO_INFORM_OBS);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -119,14 +119,14 @@ namespace DeviceDriver.AttributeComputation
         {
             if ((((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_MidVisionTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.MonitorHandling;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.readOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.PermanentHandling;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.readWrite;
             }
             // Same order as above: clear the flag, then inform observers.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_FLAG_NO_INFORM_OBS);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -137,14 +137,14 @@ namespace DeviceDriver.AttributeComputation
         {
             if ((((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_MidVisionTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.MonitorHandling;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.readOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.PermanentHandling;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.readWrite;
             }
             // Same order as above: clear the flag, then inform observers.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_FLAG_NO_INFORM_OBS);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -155,14 +155,14 @@ namespace DeviceDriver.AttributeComputation
         {
             if ((((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_MidVisionTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.MonitorHandling;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.readOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.PermanentHandling;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.readWrite;
             }
             // Same order as above: clear the flag, then inform observers.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_FLAG_NO_INFORM_OBS);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -173,14 +173,14 @@ namespace DeviceDriver.AttributeComputation
         {
             if ((((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_MidVisionTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.MonitorHandling;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.readOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.PermanentHandling;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.readWrite;
             }
             // Same order as above: clear the flag, then inform observers.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_FLAG_NO_INFORM_OBS);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -191,14 +191,14 @@ namespace DeviceDriver.AttributeComputation
         {
             if ((((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_MidVisionTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.MonitorHandling;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.readOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.PermanentHandling;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.readWrite;
             }
             // Same order as above: clear the flag, then inform observers.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_FLAG_NO_INFORM_OBS);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -209,14 +209,14 @@ namespace DeviceDriver.AttributeComputation
         {
             if ((((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_MidVisionTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.MonitorHandling;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.readOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.PermanentHandling;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.readWrite;
             }
             // Same order as above: clear the flag, then inform observers.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_FLAG_NO_INFORM_OBS);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -228,14 +228,14 @@ namespace DeviceDriver.AttributeComputation
         {
             if ((((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_MidVisionTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.MonitorHandling;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.readOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.PermanentHandling;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.readWrite;
             }
             // Same order as above: clear the flag, then inform observers.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_FLAG_NO_INFORM_OBS);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -250,14 +250,14 @@ namespace DeviceDriver.AttributeComputation
             // here when bringing the copies into line.
             if ((((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0) || ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1) && ((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0))) && ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2))) || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.MonitorHandling;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.readOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.PermanentHandling;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.readWrite;
             }
             // Same order as above: clear the flag, then inform observers.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_FLAG_NO_INFORM_OBS);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.computationHasToBeDone);
             me.AttributeInformObservers(attr, idx);
         }
     }

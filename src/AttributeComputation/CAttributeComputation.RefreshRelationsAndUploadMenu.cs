@@ -55,7 +55,7 @@ namespace DeviceDriver.AttributeComputation
 
             // The touched flag is cleared only after all ranges are set, so the attribute is not
             // marked as done while it is still half computed.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.emAttributeFlagsTouched);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.computationHasToBeDone);
             // Observers are told only after the final flag state is in place, so a menu that
             // redraws on notification never sees the cleared intermediate list.
             me.AttributeInformObservers(attr, idx);
@@ -70,7 +70,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_MidTB_0_REFRESH1_SYSUNITVOLFLOW_REFRESH_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            if ((idx == eOnOfflineIdx.emDEVICE) && me.m_DeviceInteraction.RefreshMode != DevMode.DEV_MODE_MONITORED)
+            if ((idx == eOnOfflineIdx.Online) && me.m_DeviceInteraction.RefreshMode != DevMode.DEV_MODE_MONITORED)
             {
                 CAttrValueEnum1 newValue = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_MidTB_0_PARAM14_SYSUNITVOLFLOW, idx);
                 // The stored value is null on the first computation. That counts as a change, so
@@ -97,7 +97,7 @@ namespace DeviceDriver.AttributeComputation
             }
             // The touched flag is cleared on every path, including offline, monitored and
             // unchanged cases. Without this the computation would be requested again.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.emAttributeFlagsTouched);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.computationHasToBeDone);
         }
 
         /// <summary>
@@ -107,7 +107,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_MidTB_0_REFRESH2_SYSUNITMASSFLOW_REFRESH_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            if ((idx == eOnOfflineIdx.emDEVICE) && me.m_DeviceInteraction.RefreshMode != DevMode.DEV_MODE_MONITORED)
+            if ((idx == eOnOfflineIdx.Online) && me.m_DeviceInteraction.RefreshMode != DevMode.DEV_MODE_MONITORED)
             {
                 CAttrValueEnum1 newValue = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_MidTB_0_PARAM16_SYSUNITMASSFLOW, idx);
                 CAttrValueEnum1 lastValue = (CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -125,7 +125,7 @@ namespace DeviceDriver.AttributeComputation
                     me.AttributeSetValue(attr, idx, (CAttributeValueBase)newValue.Clone());
                 }
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.emAttributeFlagsTouched);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.computationHasToBeDone);
         }
 
         /// <summary>
@@ -134,7 +134,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_MidTB_0_REFRESH3_SYSUNITDENSITY_MID_REFRESH_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            if ((idx == eOnOfflineIdx.emDEVICE) && me.m_DeviceInteraction.RefreshMode != DevMode.DEV_MODE_MONITORED)
+            if ((idx == eOnOfflineIdx.Online) && me.m_DeviceInteraction.RefreshMode != DevMode.DEV_MODE_MONITORED)
             {
                 CAttrValueEnum1 newValue = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_MidTB_0_PARAM18_SYSUNITDENSITY_MID, idx);
                 CAttrValueEnum1 lastValue = (CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -151,7 +151,7 @@ namespace DeviceDriver.AttributeComputation
                     me.AttributeSetValue(attr, idx, (CAttributeValueBase)newValue.Clone());
                 }
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.emAttributeFlagsTouched);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.computationHasToBeDone);
         }
 
         /// <summary>
@@ -160,7 +160,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_MidTB_0_REFRESH4_SYSUNITCONDUCTIVITY_REFRESH_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            if ((idx == eOnOfflineIdx.emDEVICE) && me.m_DeviceInteraction.RefreshMode != DevMode.DEV_MODE_MONITORED)
+            if ((idx == eOnOfflineIdx.Online) && me.m_DeviceInteraction.RefreshMode != DevMode.DEV_MODE_MONITORED)
             {
                 CAttrValueEnum1 newValue = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_MidTB_0_PARAM22_SYSUNITCONDUCTIVITY, idx);
                 CAttrValueEnum1 lastValue = (CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -176,7 +176,7 @@ namespace DeviceDriver.AttributeComputation
                     me.AttributeSetValue(attr, idx, (CAttributeValueBase)newValue.Clone());
                 }
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.emAttributeFlagsTouched);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.computationHasToBeDone);
         }
 
         /// <summary>
@@ -185,7 +185,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_MidTB_0_REFRESH5_PROCPARAASSIGNLOWFLOW_REFRESH_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            if ((idx == eOnOfflineIdx.emDEVICE) && me.m_DeviceInteraction.RefreshMode != DevMode.DEV_MODE_MONITORED)
+            if ((idx == eOnOfflineIdx.Online) && me.m_DeviceInteraction.RefreshMode != DevMode.DEV_MODE_MONITORED)
             {
                 CAttrValueEnum1 newValue = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_MidTB_0_PARAM32_PROCPARAASSIGNLOWFLOW, idx);
                 CAttrValueEnum1 lastValue = (CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -203,7 +203,7 @@ namespace DeviceDriver.AttributeComputation
                     me.AttributeSetValue(attr, idx, (CAttributeValueBase)newValue.Clone());
                 }
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.emAttributeFlagsTouched);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.computationHasToBeDone);
         }
 
         /// <summary>
@@ -212,7 +212,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_MidTB_0_REFRESH6_PROCPARAEPDADJ_REFRESH_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            if ((idx == eOnOfflineIdx.emDEVICE) && me.m_DeviceInteraction.RefreshMode != DevMode.DEV_MODE_MONITORED)
+            if ((idx == eOnOfflineIdx.Online) && me.m_DeviceInteraction.RefreshMode != DevMode.DEV_MODE_MONITORED)
             {
                 CAttrValueEnum1 newValue = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_MidTB_0_PARAM38_PROCPARAEPDADJ, idx);
                 CAttrValueEnum1 lastValue = (CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -230,7 +230,7 @@ namespace DeviceDriver.AttributeComputation
                     me.AttributeSetValue(attr, idx, (CAttributeValueBase)newValue.Clone());
                 }
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.emAttributeFlagsTouched);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.computationHasToBeDone);
         }
 
         /// <summary>
@@ -239,7 +239,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_MidTB_0_REFRESH7_SUPERVISIONSIMVAL_REFRESH_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            if ((idx == eOnOfflineIdx.emDEVICE) && me.m_DeviceInteraction.RefreshMode != DevMode.DEV_MODE_MONITORED)
+            if ((idx == eOnOfflineIdx.Online) && me.m_DeviceInteraction.RefreshMode != DevMode.DEV_MODE_MONITORED)
             {
                 CAttrValueEnum1 newValue = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_MidTB_0_PARAM65_SUPERVISIONSIMMEASVAR, idx);
                 CAttrValueEnum1 lastValue = (CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -255,7 +255,7 @@ namespace DeviceDriver.AttributeComputation
                     me.AttributeSetValue(attr, idx, (CAttributeValueBase)newValue.Clone());
                 }
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.emAttributeFlagsTouched);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.computationHasToBeDone);
         }
 
         /// <summary>
@@ -264,7 +264,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_SConTB_0_REFRESH1_DENSITY_SCON_REFRESH_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            if ((idx == eOnOfflineIdx.emDEVICE) && me.m_DeviceInteraction.RefreshMode != DevMode.DEV_MODE_MONITORED)
+            if ((idx == eOnOfflineIdx.Online) && me.m_DeviceInteraction.RefreshMode != DevMode.DEV_MODE_MONITORED)
             {
                 CAttrValueEnum1 newValue = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_SConTB_0_PARAM26_SYSUNITDENSITY_MID, idx);
                 CAttrValueEnum1 lastValue = (CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -280,7 +280,7 @@ namespace DeviceDriver.AttributeComputation
                     me.AttributeSetValue(attr, idx, (CAttributeValueBase)newValue.Clone());
                 }
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.emAttributeFlagsTouched);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.computationHasToBeDone);
         }
 
         /// <summary>
@@ -290,7 +290,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_MIDAdvDiagTB_0_REFRESH1_MAINTMIDREFCONDUSER_REFRESH_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            if ((idx == eOnOfflineIdx.emDEVICE) && me.m_DeviceInteraction.RefreshMode != DevMode.DEV_MODE_MONITORED)
+            if ((idx == eOnOfflineIdx.Online) && me.m_DeviceInteraction.RefreshMode != DevMode.DEV_MODE_MONITORED)
             {
                 CAttrValueEnum1 newValue = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_MIDAdvDiagTB_0_PARAM14_MAINTMIDREFCONDUSER, idx);
                 CAttrValueEnum1 lastValue = (CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -317,7 +317,7 @@ namespace DeviceDriver.AttributeComputation
                     me.AttributeSetValue(attr, idx, (CAttributeValueBase)newValue.Clone());
                 }
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.emAttributeFlagsTouched);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.computationHasToBeDone);
         }
 
         /// <summary>
@@ -327,7 +327,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_MIDAdvDiagTB_0_REFRESH2_MAINTMIDSELECTREFCOND_REFRESH_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            if ((idx == eOnOfflineIdx.emDEVICE) && me.m_DeviceInteraction.RefreshMode != DevMode.DEV_MODE_MONITORED)
+            if ((idx == eOnOfflineIdx.Online) && me.m_DeviceInteraction.RefreshMode != DevMode.DEV_MODE_MONITORED)
             {
                 CAttrValueEnum1 newValue = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_MIDAdvDiagTB_0_PARAM15_MAINTMIDSELECTREFCOND, idx);
                 CAttrValueEnum1 lastValue = (CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -359,7 +359,7 @@ namespace DeviceDriver.AttributeComputation
                     me.AttributeSetValue(attr, idx, (CAttributeValueBase)newValue.Clone());
                 }
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.emAttributeFlagsTouched);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.computationHasToBeDone);
         }
 
         /// <summary>
@@ -368,7 +368,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_MIDAdvDiagTB_0_REFRESH3_MAINTMIDDOACQUISITION_REFRESH_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            if ((idx == eOnOfflineIdx.emDEVICE) && me.m_DeviceInteraction.RefreshMode != DevMode.DEV_MODE_MONITORED)
+            if ((idx == eOnOfflineIdx.Online) && me.m_DeviceInteraction.RefreshMode != DevMode.DEV_MODE_MONITORED)
             {
                 CAttrValueEnum1 newValue = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_MIDAdvDiagTB_0_PARAM19_MAINTMIDDOACQUISITION, idx);
                 CAttrValueEnum1 lastValue = (CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -383,7 +383,7 @@ namespace DeviceDriver.AttributeComputation
                     me.AttributeSetValue(attr, idx, (CAttributeValueBase)newValue.Clone());
                 }
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.emAttributeFlagsTouched);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.computationHasToBeDone);
         }
 
         /// <summary>
@@ -392,7 +392,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_MIDAdvDiagTB_0_REFRESH4_MAINTMIDRESETHISTORY_REFRESH_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            if ((idx == eOnOfflineIdx.emDEVICE) && me.m_DeviceInteraction.RefreshMode != DevMode.DEV_MODE_MONITORED)
+            if ((idx == eOnOfflineIdx.Online) && me.m_DeviceInteraction.RefreshMode != DevMode.DEV_MODE_MONITORED)
             {
                 CAttrValueEnum1 newValue = (CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_MIDAdvDiagTB_0_PARAM20_MAINTMIDRESETHISTORY, idx);
                 CAttrValueEnum1 lastValue = (CAttrValueEnum1)me.AttributeGetValue(attr, idx);
@@ -407,7 +407,7 @@ namespace DeviceDriver.AttributeComputation
                     me.AttributeSetValue(attr, idx, (CAttributeValueBase)newValue.Clone());
                 }
             }
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.emAttributeFlagsTouched);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.computationHasToBeDone);
         }
     }
 }

@@ -63,7 +63,7 @@ private static void StartCompute_attrIdx_DTMObjects_0_UNIT2_DTM_MASSFLOW_SCON_UN
   // converted or discarded.
   if (informObserver)
   {
-    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.k_Status_inform_d);
+    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
     me.AttributeInformObservers(attr, idx);
   }
   
@@ -85,7 +85,7 @@ private static void StartCompute_attrIdx_DTMObjects_0_UNIT3_VOLFLOW_SCON_UNITREL
   // This keeps a repeated compute or an unknown unit code from touching stored values.
   if (newUnitLabel != oldUnitLabel && newUnitLabel != 0)
   {
-    if (idx == global::Types.eOnOfflineIdx.offline)
+    if (idx == global::Types.eOnOfflineIdx.Offline)
     {
       // During an upload or download the values arrive from the other side already in the unit
       // that matches the transferred unit parameter. Converting them here as well would change
@@ -211,7 +211,7 @@ private static void StartCompute_attrIdx_DTMObjects_0_UNIT3_VOLFLOW_SCON_UNITREL
   
   // Observers are always informed, even when no labels changed, so the displayed unit follows attr
   // after every compute.
-  me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.k_Status_inform_d);
+  me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
   me.AttributeInformObservers(attr, idx);
   
 }
@@ -255,7 +255,7 @@ private static void StartCompute_attrIdx_DTMObjects_0_UNIT3_VOLFLOW_SCON_UNITREL
   
   if (informObserver)
   {
-    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.k_Status_inform_d);
+    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
     me.AttributeInformObservers(attr, idx);
   }
   
@@ -273,7 +273,7 @@ private static void StartCompute_attrIdx_DTMObjects_0_UNIT4_CONDUCTIVITY_SCON_UN
   // An equal label or a newUnitLabel of 0 leaves the stored conductivity value unchanged.
   if (newUnitLabel != oldUnitLabel && newUnitLabel != 0)
   {
-    if (idx == global::Types.eOnOfflineIdx.offline)
+    if (idx == global::Types.eOnOfflineIdx.Offline)
     {
       // Skipped during upload or download, because the transferred value already matches the
       // transferred unit.
@@ -299,7 +299,7 @@ private static void StartCompute_attrIdx_DTMObjects_0_UNIT4_CONDUCTIVITY_SCON_UN
   }
   
   // Observers are informed on every path so the displayed unit stays in sync with attr.
-  me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.k_Status_inform_d);
+  me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
   me.AttributeInformObservers(attr, idx);
   
 }
@@ -340,7 +340,7 @@ private static void StartCompute_attrIdx_DTMObjects_0_UNIT4_CONDUCTIVITY_SCON_UN
   
   if (informObserver)
   {
-    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.k_Status_inform_d);
+    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
     me.AttributeInformObservers(attr, idx);
   }
   
@@ -359,7 +359,7 @@ private static void StartCompute_attrIdx_DTMObjects_0_UNIT5_PROCPARALOWFLOWCUTON
   // An unchanged label or a zero newUnitLabel leaves the cut-off value untouched.
   if (newUnitLabel != oldUnitLabel && newUnitLabel != 0)
   {
-    if (idx == global::Types.eOnOfflineIdx.offline)
+    if (idx == global::Types.eOnOfflineIdx.Offline)
     {
       // Not converted during upload or download, to avoid changing the transferred value a second
       // time.
@@ -385,7 +385,7 @@ private static void StartCompute_attrIdx_DTMObjects_0_UNIT5_PROCPARALOWFLOWCUTON
   }
   
   // Observers are informed on every path, including when nothing changed.
-  me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.k_Status_inform_d);
+  me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
   me.AttributeInformObservers(attr, idx);
   
 }
@@ -426,7 +426,7 @@ private static void StartCompute_attrIdx_DTMObjects_0_UNIT5_PROCPARALOWFLOWCUTON
   
   if (informObserver)
   {
-    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.k_Status_inform_d);
+    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
     me.AttributeInformObservers(attr, idx);
   }
   
@@ -444,7 +444,7 @@ private static void StartCompute_attrIdx_DTMObjects_0_UNIT6_SUPERVISIONSIMVAL_UN
   // Equal labels or a zero newUnitLabel skip the conversion and the discard.
   if (newUnitLabel != oldUnitLabel && newUnitLabel != 0)
   {
-    if (idx == global::Types.eOnOfflineIdx.offline)
+    if (idx == global::Types.eOnOfflineIdx.Offline)
     {
       // During upload or download, the simulation value is not converted again.
       if (!me.m_DeviceInteraction.UpDownloadActive)
@@ -469,7 +469,7 @@ private static void StartCompute_attrIdx_DTMObjects_0_UNIT6_SUPERVISIONSIMVAL_UN
   }
   
   // Observers are always informed so the displayed unit tracks attr.
-  me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.k_Status_inform_d);
+  me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
   me.AttributeInformObservers(attr, idx);
   
 }
@@ -509,7 +509,7 @@ private static void StartCompute_attrIdx_DTMObjects_0_UNIT6_SUPERVISIONSIMVAL_UN
   
   if (informObserver)
   {
-    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.k_Status_inform_d);
+    me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
     me.AttributeInformObservers(attr, idx);
   }
   

@@ -4,65 +4,33 @@ namespace Types
 {
 	/// <summary>
 	/// The two data sets: Offline is the stored configuration kept by the driver, Online the device.
-	/// Some files write Offline as offline and Online as emDEVICE; they are the same values.
 	/// </summary>
 	public enum eOnOfflineIdx
 	{
 		Offline = 0,
-		offline = Offline,
-		Online = 1,
-		emDEVICE = Online
+		Online = 1
 	}
 
 	/// <summary>
-	/// The handling of a parameter. Every handling computation writes 3 when its lock condition
-	/// holds and 1 otherwise; the generated files name the two values each in their own way.
+	/// The handling of a parameter: every handling computation writes readOnly when its lock
+	/// condition holds and readWrite otherwise.
 	/// </summary>
 	public enum eHandling
 	{
-		PermanentHandling = 1,
-		enabled = 1,
-		eH_READ = 1,
-		readWrite_notInFlashDevice = 1,
 		readWrite = 1,
-		rw_no_handling = 1,
-		handlingVisible = 1,
-		IAD = 1,
-		handling_noCompute = 1,
-		HandlingRead = 1,
-		MonitorHandling = 3,
-		disabled = 3,
-		eH_ERROR = 3,
-		readOnly = 3,
-		ro_no_handling = 3,
-		handlingBlocked = 3,
-		Read = 3,
-		handling_XOR_visibleOutdatedAll = 3,
-		HandlingReadWrite = 3
+		readOnly = 3
 	}
 
 	/// <summary>
-	/// Flags of an attribute. 0x04 (computation pending) is set by the engine when an attribute
-	/// must be (re)computed and cleared by every computation; the generated files give it many names.
+	/// Flags of an attribute. computationHasToBeDone is set by the engine when an attribute must be
+	/// (re)computed and cleared by every computation.
 	/// </summary>
 	[Flags]
 	public enum tAttributeFlags
 	{
 		/// <summary>The attribute holds a computed value.</summary>
 		Computed = 0x01,
-		Valid = 0x04,
-		ATTR_FLAG_NO_INFORM_OBS = 0x04,
-		IsInvalid = 0x04,
-		AF_HAS_BEEN_COMPUTED_DELAYED = 0x04,
-		MaskAttrMenuMethodsEnabled = 0x04,
 		computationHasToBeDone = 0x04,
-		IsValueValid = 0x04,
-		cFlg_comp_out_of_date = 0x04,
-		AttributeChanged = 0x04,
-		FlagStateChanged = 0x04,
-		attrf_Update = 0x04,
-		emAttributeFlagsTouched = 0x04,
-		k_Status_inform_d = 0x04,
 		/// <summary>A parameter value attribute holds a valid value.</summary>
 		ParamValueValid = 0x10
 	}
