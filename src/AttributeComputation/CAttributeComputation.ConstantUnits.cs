@@ -1,7 +1,6 @@
 using System;
 using Types;
 using DeviceDriver.Types;
-using System.Xml.Serialization;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -1,7 +1,6 @@
 namespace DeviceDriver.AttributeComputation
 {
     using DeviceDriver.Types;
-    using Types;
     using DeviceDriver.DeviceInteraction;
 
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
@@ -25,16 +24,16 @@ namespace DeviceDriver.AttributeComputation
 					&& (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)
                 	&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1	|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) 
 				|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-                ((CAttrValueHandling)me.AttributeGetValue((DeviceDriver.Types.eAttributeIdx)attr, idx)).value = global::Types.eHandling.readOnly;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-                ((CAttrValueHandling)me.AttributeGetValue((DeviceDriver.Types.eAttributeIdx)attr, idx)).value = global::Types.eHandling.readWrite;
+                ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
             // The value is written first and the invalid flag is cleared afterwards. Observers
             // notified on the next line therefore read the new handling, not a stale one marked
             // invalid.
-            me.AttributeDelFlags((DeviceDriver.Types.eAttributeIdx)attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             // This runs on both branches, so observers are notified even when the handling is
             // unchanged.
-            me.AttributeInformObservers((DeviceDriver.Types.eAttributeIdx)attr, idx);
+            me.AttributeInformObservers(attr, idx);
         }
 
         /// <summary>
@@ -54,19 +53,19 @@ namespace DeviceDriver.AttributeComputation
 						&& (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)
 	                	&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1	|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) 
 					|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-					((CAttrValueHandling)me.AttributeGetValue((DeviceDriver.Types.eAttributeIdx)attr, idx)).value = global::Types.eHandling.readOnly;
+					((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
 	            else
-					((CAttrValueHandling)me.AttributeGetValue((DeviceDriver.Types.eAttributeIdx)attr, idx)).value = global::Types.eHandling.readWrite;
+					((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
 			}	
 	        else
 	        {
-				((CAttrValueHandling)me.AttributeGetValue((DeviceDriver.Types.eAttributeIdx)attr, idx)).value = global::Types.eHandling.readWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
 	        }
             // Every path has assigned the handling before this point, so clearing the invalid flag
             // here never exposes an unset value.
-            me.AttributeDelFlags((DeviceDriver.Types.eAttributeIdx)attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             // Observers are notified after the flag is cleared, so they read a valid handling.
-            me.AttributeInformObservers((DeviceDriver.Types.eAttributeIdx)attr, idx);
+            me.AttributeInformObservers(attr, idx);
         }
 
         /// <summary>
@@ -83,13 +82,13 @@ namespace DeviceDriver.AttributeComputation
 					&& (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)
                 	&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1	|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) 
 				|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue((DeviceDriver.Types.eAttributeIdx)attr, idx)).value = global::Types.eHandling.readOnly;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-				((CAttrValueHandling)me.AttributeGetValue((DeviceDriver.Types.eAttributeIdx)attr, idx)).value = global::Types.eHandling.readWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
             // The flag is cleared after the value is assigned and before observers are notified.
             // Keep this order.
-            me.AttributeDelFlags((DeviceDriver.Types.eAttributeIdx)attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
-            me.AttributeInformObservers((DeviceDriver.Types.eAttributeIdx)attr, idx);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
+            me.AttributeInformObservers(attr, idx);
         }
 
         /// <summary>
@@ -105,12 +104,12 @@ namespace DeviceDriver.AttributeComputation
 					&& (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)
                 	&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1	|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) 
 				|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue((DeviceDriver.Types.eAttributeIdx)attr, idx)).value = global::Types.eHandling.readOnly;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-				((CAttrValueHandling)me.AttributeGetValue((DeviceDriver.Types.eAttributeIdx)attr, idx)).value = global::Types.eHandling.readWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
             // Clear the invalid flag only after the new handling has been stored.
-            me.AttributeDelFlags((DeviceDriver.Types.eAttributeIdx)attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
-            me.AttributeInformObservers((DeviceDriver.Types.eAttributeIdx)attr, idx);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
+            me.AttributeInformObservers(attr, idx);
         }
 
         /// <summary>
@@ -125,12 +124,12 @@ namespace DeviceDriver.AttributeComputation
 					&& (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)
                 	&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1	|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) 
 				|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue((DeviceDriver.Types.eAttributeIdx)attr, idx)).value = global::Types.eHandling.readOnly;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-				((CAttrValueHandling)me.AttributeGetValue((DeviceDriver.Types.eAttributeIdx)attr, idx)).value = global::Types.eHandling.readWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
             // Clear the invalid flag, then notify, as in every handling computation here.
-            me.AttributeDelFlags((DeviceDriver.Types.eAttributeIdx)attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
-            me.AttributeInformObservers((DeviceDriver.Types.eAttributeIdx)attr, idx);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
+            me.AttributeInformObservers(attr, idx);
         }
 
         /// <summary>
@@ -145,13 +144,13 @@ namespace DeviceDriver.AttributeComputation
 					&& (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)
                 	&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1	|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) 
 				|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue((DeviceDriver.Types.eAttributeIdx)attr, idx)).value = global::Types.eHandling.readOnly;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-				((CAttrValueHandling)me.AttributeGetValue((DeviceDriver.Types.eAttributeIdx)attr, idx)).value = global::Types.eHandling.readWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
             // Clearing the flag before notifying keeps observers from seeing the attribute as
             // invalid.
-            me.AttributeDelFlags((DeviceDriver.Types.eAttributeIdx)attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
-            me.AttributeInformObservers((DeviceDriver.Types.eAttributeIdx)attr, idx);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
+            me.AttributeInformObservers(attr, idx);
         }
 
         /// <summary>
@@ -167,12 +166,12 @@ namespace DeviceDriver.AttributeComputation
 					&& (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)
                 	&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1	|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) 
 				|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue((DeviceDriver.Types.eAttributeIdx)attr, idx)).value = global::Types.eHandling.readOnly;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-				((CAttrValueHandling)me.AttributeGetValue((DeviceDriver.Types.eAttributeIdx)attr, idx)).value = global::Types.eHandling.readWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
             // The handling is stored before the flag is cleared.
-            me.AttributeDelFlags((DeviceDriver.Types.eAttributeIdx)attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
-            me.AttributeInformObservers((DeviceDriver.Types.eAttributeIdx)attr, idx);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
+            me.AttributeInformObservers(attr, idx);
         }
 
         /// <summary>
@@ -186,12 +185,12 @@ namespace DeviceDriver.AttributeComputation
 					&& (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)
                 	&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1	|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) 
 				|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue((DeviceDriver.Types.eAttributeIdx)attr, idx)).value = global::Types.eHandling.readOnly;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-				((CAttrValueHandling)me.AttributeGetValue((DeviceDriver.Types.eAttributeIdx)attr, idx)).value = global::Types.eHandling.readWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
             // Clear the flag, then inform observers.
-            me.AttributeDelFlags((DeviceDriver.Types.eAttributeIdx)attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
-            me.AttributeInformObservers((DeviceDriver.Types.eAttributeIdx)attr, idx);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
+            me.AttributeInformObservers(attr, idx);
         }
 
         /// <summary>
@@ -205,12 +204,12 @@ namespace DeviceDriver.AttributeComputation
 					&& (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)
                 	&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) 
 				|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue((DeviceDriver.Types.eAttributeIdx)attr, idx)).value = global::Types.eHandling.readOnly;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-				((CAttrValueHandling)me.AttributeGetValue((DeviceDriver.Types.eAttributeIdx)attr, idx)).value = global::Types.eHandling.readWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
             // Runs on both branches, so the attribute always ends up valid.
-            me.AttributeDelFlags((DeviceDriver.Types.eAttributeIdx)attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
-            me.AttributeInformObservers((DeviceDriver.Types.eAttributeIdx)attr, idx);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
+            me.AttributeInformObservers(attr, idx);
         }
 
         /// <summary>
@@ -225,12 +224,12 @@ namespace DeviceDriver.AttributeComputation
 					&& (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)
                 	&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1	|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) 
 				|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue((DeviceDriver.Types.eAttributeIdx)attr, idx)).value = global::Types.eHandling.readOnly;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-				((CAttrValueHandling)me.AttributeGetValue((DeviceDriver.Types.eAttributeIdx)attr, idx)).value = global::Types.eHandling.readWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
             // Clear the invalid flag after assigning the handling.
-            me.AttributeDelFlags((DeviceDriver.Types.eAttributeIdx)attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
-            me.AttributeInformObservers((DeviceDriver.Types.eAttributeIdx)attr, idx);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
+            me.AttributeInformObservers(attr, idx);
         }
 
         /// <summary>
@@ -246,12 +245,12 @@ namespace DeviceDriver.AttributeComputation
 					&& (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)
                 	&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1	|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) 
 				|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue((DeviceDriver.Types.eAttributeIdx)attr, idx)).value = global::Types.eHandling.readOnly;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-				((CAttrValueHandling)me.AttributeGetValue((DeviceDriver.Types.eAttributeIdx)attr, idx)).value = global::Types.eHandling.readWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
             // Order matters here: value first, then flag, then notification.
-            me.AttributeDelFlags((DeviceDriver.Types.eAttributeIdx)attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
-            me.AttributeInformObservers((DeviceDriver.Types.eAttributeIdx)attr, idx);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
+            me.AttributeInformObservers(attr, idx);
         }
 
         /// <summary>
@@ -266,12 +265,12 @@ namespace DeviceDriver.AttributeComputation
 					&& (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)
                 	&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1	|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) 
 				|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue((DeviceDriver.Types.eAttributeIdx)attr, idx)).value = global::Types.eHandling.readOnly;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-				((CAttrValueHandling)me.AttributeGetValue((DeviceDriver.Types.eAttributeIdx)attr, idx)).value = global::Types.eHandling.readWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
             // Clear the flag only after the handling is set.
-            me.AttributeDelFlags((DeviceDriver.Types.eAttributeIdx)attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
-            me.AttributeInformObservers((DeviceDriver.Types.eAttributeIdx)attr, idx);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
+            me.AttributeInformObservers(attr, idx);
         }
 
         /// <summary>
@@ -286,13 +285,13 @@ namespace DeviceDriver.AttributeComputation
 					&& (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)
                 	&& (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1	|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) 
 				|| ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue((DeviceDriver.Types.eAttributeIdx)attr, idx)).value = global::Types.eHandling.readOnly;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readOnly;
             else
-				((CAttrValueHandling)me.AttributeGetValue((DeviceDriver.Types.eAttributeIdx)attr, idx)).value = global::Types.eHandling.readWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.readWrite;
             // The new handling is stored before the flag is cleared.
-            me.AttributeDelFlags((DeviceDriver.Types.eAttributeIdx)attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.computationHasToBeDone);
             // Observers are notified last, so they see the final valid handling.
-            me.AttributeInformObservers((DeviceDriver.Types.eAttributeIdx)attr, idx);
+            me.AttributeInformObservers(attr, idx);
         }
 	}
 }

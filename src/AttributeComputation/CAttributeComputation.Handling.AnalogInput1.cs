@@ -1,14 +1,3 @@
-using wcString = System.String;
-using wcChar = System.Char;
-using wcBool = System.Boolean;
-using wsChar = System.SByte;
-using wsByte = System.Byte;
-using wsWord = System.UInt16;
-using wsDWord = System.UInt32;
-using wcInt = System.Int32;
-using wsLong = System.Int64;
-using wReal = System.Single;
-using wDouble = System.Double;
 using OnOffline = Types.eOnOfflineIdx;
 
 namespace DeviceDriver.AttributeComputation

@@ -1,7 +1,3 @@
-using System.Diagnostics; // for conditional functions (e.g. Debug.Assert())
-using System.Collections.Generic; // for these really useful container types like List<T>
-using System.Linq; // for really useful linq queries
-
 using DeviceDriver.DeviceInteraction;
 
 using DD = DeviceDriver.Types;

@@ -3,7 +3,6 @@ using System;
 
 using Types;
 using DeviceDriver.Types;
-using DeviceDriver.AttributeComputation;
 using DeviceDriver.DeviceInteraction;
 
 namespace DeviceDriver.AttributeComputation

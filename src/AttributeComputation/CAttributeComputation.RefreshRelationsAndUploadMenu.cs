@@ -2,7 +2,6 @@ using DeviceDriver.Types;
 using Types;
 using DeviceDriver;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.AttributeComputation;
 using log4net;
 
 namespace DeviceDriver.AttributeComputation

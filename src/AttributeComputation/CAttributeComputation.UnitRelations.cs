@@ -4,7 +4,6 @@ namespace DeviceDriver.AttributeComputation
 using System;
 
 using DeviceDriver;
-using DeviceDriver.AttributeComputation;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.AttributeIdTable;
@@ -22,35 +21,33 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 /// </summary>
 private static void StartCompute_attrIdx_DTMObjects_0_UNIT2_DTM_MASSFLOW_SCON_UNITREL_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr,  global::Types.eOnOfflineIdx idx, bool informObserver, ref ushort newUnit, ref ushort oldUnit)
 {
-  CAttrValueEnum1 a;
   // Stays 0 when the device code has no match, so callers can tell a failed lookup from a real
   // unit.
   newUnit = 0;
   
-  a = (CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_MidTB_0_PARAM16_SYSUNITMASSFLOW, idx);
-  uint devVar_a = a.value;
+  uint unitCode = ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_MidTB_0_PARAM16_SYSUNITMASSFLOW, idx)).value;
     
   // The list attribute must be computed before it is read. Otherwise AttributeGetValue could
   // return a list that does not yet match the current online or offline state.
-  eAttributeIdx devVar_b = CAttributeIdTable.GetTLOAttributeId (0x30c, 8);
+  eAttributeIdx possibleValuesAttr = CAttributeIdTable.GetTLOAttributeId (0x30c, (ushort)CWBaseDefinitions.eFDTAttributes.ATTR_POSSIBLEVALUE);
 
-  if (Attribute_const [(int)devVar_b].StartCompute!=null) Attribute_const [(int)devVar_b].StartCompute (me, devVar_b, idx);
+  if (Attribute_const [(int)possibleValuesAttr].StartCompute!=null) Attribute_const [(int)possibleValuesAttr].StartCompute (me, possibleValuesAttr, idx);
   
-  CAttrValueEnumList devVar_c = (CAttrValueEnumList) me.AttributeGetValue (devVar_b, idx);
+  CAttrValueEnumList possibleValues = (CAttrValueEnumList) me.AttributeGetValue (possibleValuesAttr, idx);
   
   // -1 means the device reports a code the list does not contain. In that case nothing further is
   // looked up and newUnit stays 0.
-  int devVar_d = devVar_c.GetItem_ItemNo(devVar_a);
+  int itemNo = possibleValues.GetItem_ItemNo(unitCode);
 
-  if (devVar_d != -1)
+  if (itemNo != -1)
   {
     // The item label is used directly as an attribute id, so every list entry must name an
     // attribute that holds a CAttrValueStringId.
-    eAttributeIdx devVar_e = (eAttributeIdx) devVar_c.GetItem_Label((ushort)devVar_d);
+    eAttributeIdx labelAttr = (eAttributeIdx) possibleValues.GetItem_Label((ushort)itemNo);
 
-    CAttrValueStringId devVar_f = (CAttrValueStringId) me.AttributeGetValue (devVar_e, idx);
+    CAttrValueStringId label = (CAttrValueStringId) me.AttributeGetValue (labelAttr, idx);
     
-    newUnit = devVar_f.value;
+    newUnit = label.value;
   }
   
   // Read the old label before it is overwritten below. Callers compare the two labels to decide
@@ -99,81 +96,81 @@ private static void StartCompute_attrIdx_DTMObjects_0_UNIT3_VOLFLOW_SCON_UNITREL
         // the two labels, then write it back through SetValue so the normal parameter path is
         // used. A value added to this list must also be added to the Destroy list in the online
         // branch.
-        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx_SConTB_0_PARAM18_MEASVARTARGVOLFLOW__ParamValueAttr,idx))).GetValueAnyType());
+        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_SConTB_0_PARAM18_MEASVARTARGVOLFLOW__ParamValueAttr,idx)).GetValueAnyType());
         newValue = CUnitConversion.UnitConversion(oldUnitLabel, value, newUnitLabel);
         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam_SConTB_0_PARAM18_MEASVARTARGVOLFLOW, idx, newValue , null);
         
-        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx_SConTB_0_PARAM20_MEASVARCARRVOLFLOW__ParamValueAttr,idx))).GetValueAnyType());
+        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_SConTB_0_PARAM20_MEASVARCARRVOLFLOW__ParamValueAttr,idx)).GetValueAnyType());
         newValue = CUnitConversion.UnitConversion(oldUnitLabel, value, newUnitLabel);
         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam_SConTB_0_PARAM20_MEASVARCARRVOLFLOW, idx, newValue , null);
         
-        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx_MIDAdvDiagTB_0_PARAM91_MAINTMIDFACREFVALVOLFLOW__ParamValueAttr,idx))).GetValueAnyType());
+        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_MIDAdvDiagTB_0_PARAM91_MAINTMIDFACREFVALVOLFLOW__ParamValueAttr,idx)).GetValueAnyType());
         newValue = CUnitConversion.UnitConversion(oldUnitLabel, value, newUnitLabel);
         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam_MIDAdvDiagTB_0_PARAM91_MAINTMIDFACREFVALVOLFLOW, idx, newValue , null);
         
-        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx_MIDAdvDiagTB_0_PARAM93_MAINTMIDUSERREFVALVOLFLOW__ParamValueAttr,idx))).GetValueAnyType());
+        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_MIDAdvDiagTB_0_PARAM93_MAINTMIDUSERREFVALVOLFLOW__ParamValueAttr,idx)).GetValueAnyType());
         newValue = CUnitConversion.UnitConversion(oldUnitLabel, value, newUnitLabel);
         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam_MIDAdvDiagTB_0_PARAM93_MAINTMIDUSERREFVALVOLFLOW, idx, newValue , null);
         
-        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx_MidTB_0_PARAM13_MEASVARVOLFLOW__ParamValueAttr,idx))).GetValueAnyType());
+        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_MidTB_0_PARAM13_MEASVARVOLFLOW__ParamValueAttr,idx)).GetValueAnyType());
         newValue = CUnitConversion.UnitConversion(oldUnitLabel, value, newUnitLabel);
         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam_MidTB_0_PARAM13_MEASVARVOLFLOW, idx, newValue , null);
         
-        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx_MIDAdvDiagTB_0_PARAM94_MAINTMIDACTVALVOLFLOW__ParamValueAttr,idx))).GetValueAnyType());
+        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_MIDAdvDiagTB_0_PARAM94_MAINTMIDACTVALVOLFLOW__ParamValueAttr,idx)).GetValueAnyType());
         newValue = CUnitConversion.UnitConversion(oldUnitLabel, value, newUnitLabel);
         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam_MIDAdvDiagTB_0_PARAM94_MAINTMIDACTVALVOLFLOW, idx, newValue , null);
         
-        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx_MIDAdvDiagTB_0_PARAM95_MAINTMIDMINVALVOLFLOW__ParamValueAttr,idx))).GetValueAnyType());
+        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_MIDAdvDiagTB_0_PARAM95_MAINTMIDMINVALVOLFLOW__ParamValueAttr,idx)).GetValueAnyType());
         newValue = CUnitConversion.UnitConversion(oldUnitLabel, value, newUnitLabel);
         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam_MIDAdvDiagTB_0_PARAM95_MAINTMIDMINVALVOLFLOW, idx, newValue , null);
         
-        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx_MIDAdvDiagTB_0_PARAM96_MAINTMIDMAXVALVOLFLOW__ParamValueAttr,idx))).GetValueAnyType());
+        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_MIDAdvDiagTB_0_PARAM96_MAINTMIDMAXVALVOLFLOW__ParamValueAttr,idx)).GetValueAnyType());
         newValue = CUnitConversion.UnitConversion(oldUnitLabel, value, newUnitLabel);
         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam_MIDAdvDiagTB_0_PARAM96_MAINTMIDMAXVALVOLFLOW, idx, newValue , null);
         
-        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx_MIDAdvDiagTB_0_PARAM107_MAINTMIDACTDEVVOLFLOW__ParamValueAttr,idx))).GetValueAnyType());
+        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_MIDAdvDiagTB_0_PARAM107_MAINTMIDACTDEVVOLFLOW__ParamValueAttr,idx)).GetValueAnyType());
         newValue = CUnitConversion.UnitConversion(oldUnitLabel, value, newUnitLabel);
         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam_MIDAdvDiagTB_0_PARAM107_MAINTMIDACTDEVVOLFLOW, idx, newValue , null);
         
         // The ten history slots S1 to S10 are all stored in the volume-flow unit, so each one is
         // converted individually.
-        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx_MIDAdvDiagTB_0_PARAM97_MAINTMIDHISTVOLFLOW_S1__ParamValueAttr,idx))).GetValueAnyType());
+        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_MIDAdvDiagTB_0_PARAM97_MAINTMIDHISTVOLFLOW_S1__ParamValueAttr,idx)).GetValueAnyType());
         newValue = CUnitConversion.UnitConversion(oldUnitLabel, value, newUnitLabel);
         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam_MIDAdvDiagTB_0_PARAM97_MAINTMIDHISTVOLFLOW_S1, idx, newValue , null);
         
-        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx_MIDAdvDiagTB_0_PARAM98_MAINTMIDHISTVOLFLOW_S2__ParamValueAttr,idx))).GetValueAnyType());
+        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_MIDAdvDiagTB_0_PARAM98_MAINTMIDHISTVOLFLOW_S2__ParamValueAttr,idx)).GetValueAnyType());
         newValue = CUnitConversion.UnitConversion(oldUnitLabel, value, newUnitLabel);
         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam_MIDAdvDiagTB_0_PARAM98_MAINTMIDHISTVOLFLOW_S2, idx, newValue , null);
         
-        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx_MIDAdvDiagTB_0_PARAM99_MAINTMIDHISTVOLFLOW_S3__ParamValueAttr,idx))).GetValueAnyType());
+        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_MIDAdvDiagTB_0_PARAM99_MAINTMIDHISTVOLFLOW_S3__ParamValueAttr,idx)).GetValueAnyType());
         newValue = CUnitConversion.UnitConversion(oldUnitLabel, value, newUnitLabel);
         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam_MIDAdvDiagTB_0_PARAM99_MAINTMIDHISTVOLFLOW_S3, idx, newValue , null);
         
-        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx_MIDAdvDiagTB_0_PARAM100_MAINTMIDHISTVOLFLOW_S4__ParamValueAttr,idx))).GetValueAnyType());
+        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_MIDAdvDiagTB_0_PARAM100_MAINTMIDHISTVOLFLOW_S4__ParamValueAttr,idx)).GetValueAnyType());
         newValue = CUnitConversion.UnitConversion(oldUnitLabel, value, newUnitLabel);
         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam_MIDAdvDiagTB_0_PARAM100_MAINTMIDHISTVOLFLOW_S4, idx, newValue , null);
         
-        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx_MIDAdvDiagTB_0_PARAM101_MAINTMIDHISTVOLFLOW_S5__ParamValueAttr,idx))).GetValueAnyType());
+        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_MIDAdvDiagTB_0_PARAM101_MAINTMIDHISTVOLFLOW_S5__ParamValueAttr,idx)).GetValueAnyType());
         newValue = CUnitConversion.UnitConversion(oldUnitLabel, value, newUnitLabel);
         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam_MIDAdvDiagTB_0_PARAM101_MAINTMIDHISTVOLFLOW_S5, idx, newValue , null);
         
-        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx_MIDAdvDiagTB_0_PARAM102_MAINTMIDHISTVOLFLOW_S6__ParamValueAttr,idx))).GetValueAnyType());
+        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_MIDAdvDiagTB_0_PARAM102_MAINTMIDHISTVOLFLOW_S6__ParamValueAttr,idx)).GetValueAnyType());
         newValue = CUnitConversion.UnitConversion(oldUnitLabel, value, newUnitLabel);
         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam_MIDAdvDiagTB_0_PARAM102_MAINTMIDHISTVOLFLOW_S6, idx, newValue , null);
         
-        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx_MIDAdvDiagTB_0_PARAM103_MAINTMIDHISTVOLFLOW_S7__ParamValueAttr,idx))).GetValueAnyType());
+        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_MIDAdvDiagTB_0_PARAM103_MAINTMIDHISTVOLFLOW_S7__ParamValueAttr,idx)).GetValueAnyType());
         newValue = CUnitConversion.UnitConversion(oldUnitLabel, value, newUnitLabel);
         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam_MIDAdvDiagTB_0_PARAM103_MAINTMIDHISTVOLFLOW_S7, idx, newValue , null);
         
-        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx_MIDAdvDiagTB_0_PARAM104_MAINTMIDHISTVOLFLOW_S8__ParamValueAttr,idx))).GetValueAnyType());
+        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_MIDAdvDiagTB_0_PARAM104_MAINTMIDHISTVOLFLOW_S8__ParamValueAttr,idx)).GetValueAnyType());
         newValue = CUnitConversion.UnitConversion(oldUnitLabel, value, newUnitLabel);
         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam_MIDAdvDiagTB_0_PARAM104_MAINTMIDHISTVOLFLOW_S8, idx, newValue , null);
         
-        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx_MIDAdvDiagTB_0_PARAM105_MAINTMIDHISTVOLFLOW_S9__ParamValueAttr,idx))).GetValueAnyType());
+        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_MIDAdvDiagTB_0_PARAM105_MAINTMIDHISTVOLFLOW_S9__ParamValueAttr,idx)).GetValueAnyType());
         newValue = CUnitConversion.UnitConversion(oldUnitLabel, value, newUnitLabel);
         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam_MIDAdvDiagTB_0_PARAM105_MAINTMIDHISTVOLFLOW_S9, idx, newValue , null);
         
-        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx_MIDAdvDiagTB_0_PARAM106_MAINTMIDHISTVOLFLOW_S10__ParamValueAttr,idx))).GetValueAnyType());
+        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_MIDAdvDiagTB_0_PARAM106_MAINTMIDHISTVOLFLOW_S10__ParamValueAttr,idx)).GetValueAnyType());
         newValue = CUnitConversion.UnitConversion(oldUnitLabel, value, newUnitLabel);
         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam_MIDAdvDiagTB_0_PARAM106_MAINTMIDHISTVOLFLOW_S10, idx, newValue , null);
         
@@ -222,30 +219,28 @@ private static void StartCompute_attrIdx_DTMObjects_0_UNIT3_VOLFLOW_SCON_UNITREL
 /// </summary>
 private static void StartCompute_attrIdx_DTMObjects_0_UNIT3_VOLFLOW_SCON_UNITREL_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr,  global::Types.eOnOfflineIdx idx, bool informObserver, ref ushort newUnit, ref ushort oldUnit)
 {
-  CAttrValueEnum1 a;
   newUnit = 0;
   
-  a = (CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_MIDAdvDiagTB_0_PARAM92_SYSUNITVOLFLOW, idx);
-  uint devVar_a = a.value;
+  uint unitCode = ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_MIDAdvDiagTB_0_PARAM92_SYSUNITVOLFLOW, idx)).value;
     
-  eAttributeIdx devVar_b = CAttributeIdTable.GetTLOAttributeId (0x3f6, 8);
+  eAttributeIdx possibleValuesAttr = CAttributeIdTable.GetTLOAttributeId (0x3f6, (ushort)CWBaseDefinitions.eFDTAttributes.ATTR_POSSIBLEVALUE);
 
   // Compute the volume-flow unit list before reading it, for the same reason as in the mass-flow
   // variant.
-  if (Attribute_const [(int)devVar_b].StartCompute!=null) Attribute_const [(int)devVar_b].StartCompute (me, devVar_b, idx);
+  if (Attribute_const [(int)possibleValuesAttr].StartCompute!=null) Attribute_const [(int)possibleValuesAttr].StartCompute (me, possibleValuesAttr, idx);
   
-  CAttrValueEnumList devVar_c = (CAttrValueEnumList) me.AttributeGetValue (devVar_b, idx);
+  CAttrValueEnumList possibleValues = (CAttrValueEnumList) me.AttributeGetValue (possibleValuesAttr, idx);
   
   // A code missing from the list leaves newUnit at 0, which makes the wrapper skip conversion.
-  int devVar_d = devVar_c.GetItem_ItemNo(devVar_a);
+  int itemNo = possibleValues.GetItem_ItemNo(unitCode);
 
-  if (devVar_d != -1)
+  if (itemNo != -1)
   {
-    eAttributeIdx devVar_e = (eAttributeIdx) devVar_c.GetItem_Label((ushort)devVar_d);
+    eAttributeIdx labelAttr = (eAttributeIdx) possibleValues.GetItem_Label((ushort)itemNo);
 
-    CAttrValueStringId devVar_f = (CAttrValueStringId) me.AttributeGetValue (devVar_e, idx);
+    CAttrValueStringId label = (CAttrValueStringId) me.AttributeGetValue (labelAttr, idx);
     
-    newUnit = devVar_f.value;
+    newUnit = label.value;
   }
   
   // Captured before the assignment below so the wrapper can detect a real change.
@@ -282,7 +277,7 @@ private static void StartCompute_attrIdx_DTMObjects_0_UNIT4_CONDUCTIVITY_SCON_UN
         double value;
         double newValue;
     
-        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx_MidTB_0_PARAM21_MEASVARCONDUCTIVITY__ParamValueAttr,idx))).GetValueAnyType());
+        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_MidTB_0_PARAM21_MEASVARCONDUCTIVITY__ParamValueAttr,idx)).GetValueAnyType());
         newValue = CUnitConversion.UnitConversion(oldUnitLabel, value, newUnitLabel);
         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam_MidTB_0_PARAM21_MEASVARCONDUCTIVITY, idx, newValue , null);
         
@@ -310,28 +305,26 @@ private static void StartCompute_attrIdx_DTMObjects_0_UNIT4_CONDUCTIVITY_SCON_UN
 /// </summary>
 private static void StartCompute_attrIdx_DTMObjects_0_UNIT4_CONDUCTIVITY_SCON_UNITREL_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr,  global::Types.eOnOfflineIdx idx, bool informObserver, ref ushort newUnit, ref ushort oldUnit)
 {
-  CAttrValueEnum1 a;
   newUnit = 0;
   
-  a = (CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_MidTB_0_PARAM22_SYSUNITCONDUCTIVITY, idx);
-  uint devVar_a = a.value;
+  uint unitCode = ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_MidTB_0_PARAM22_SYSUNITCONDUCTIVITY, idx)).value;
     
-  eAttributeIdx devVar_b = CAttributeIdTable.GetTLOAttributeId (0x312, 8);
+  eAttributeIdx possibleValuesAttr = CAttributeIdTable.GetTLOAttributeId (0x312, (ushort)CWBaseDefinitions.eFDTAttributes.ATTR_POSSIBLEVALUE);
 
-  if (Attribute_const [(int)devVar_b].StartCompute!=null) Attribute_const [(int)devVar_b].StartCompute (me, devVar_b, idx);
+  if (Attribute_const [(int)possibleValuesAttr].StartCompute!=null) Attribute_const [(int)possibleValuesAttr].StartCompute (me, possibleValuesAttr, idx);
   
-  CAttrValueEnumList devVar_c = (CAttrValueEnumList) me.AttributeGetValue (devVar_b, idx);
+  CAttrValueEnumList possibleValues = (CAttrValueEnumList) me.AttributeGetValue (possibleValuesAttr, idx);
   
   // -1 leaves newUnit at 0, so the wrapper makes no change.
-  int devVar_d = devVar_c.GetItem_ItemNo(devVar_a);
+  int itemNo = possibleValues.GetItem_ItemNo(unitCode);
 
-  if (devVar_d != -1)
+  if (itemNo != -1)
   {
-    eAttributeIdx devVar_e = (eAttributeIdx) devVar_c.GetItem_Label((ushort)devVar_d);
+    eAttributeIdx labelAttr = (eAttributeIdx) possibleValues.GetItem_Label((ushort)itemNo);
 
-    CAttrValueStringId devVar_f = (CAttrValueStringId) me.AttributeGetValue (devVar_e, idx);
+    CAttrValueStringId label = (CAttrValueStringId) me.AttributeGetValue (labelAttr, idx);
     
-    newUnit = devVar_f.value;
+    newUnit = label.value;
   }
   
   oldUnit = ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value;
@@ -368,7 +361,7 @@ private static void StartCompute_attrIdx_DTMObjects_0_UNIT5_PROCPARALOWFLOWCUTON
         double value;
         double newValue;
     
-        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx_MidTB_0_PARAM33_PROCPARALOWFLOWCUTONVAL__ParamValueAttr,idx))).GetValueAnyType());
+        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_MidTB_0_PARAM33_PROCPARALOWFLOWCUTONVAL__ParamValueAttr,idx)).GetValueAnyType());
         newValue = CUnitConversion.UnitConversion(oldUnitLabel, value, newUnitLabel);
         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam_MidTB_0_PARAM33_PROCPARALOWFLOWCUTONVAL, idx, newValue , null);
         
@@ -395,28 +388,26 @@ private static void StartCompute_attrIdx_DTMObjects_0_UNIT5_PROCPARALOWFLOWCUTON
 /// </summary>
 private static void StartCompute_attrIdx_DTMObjects_0_UNIT5_PROCPARALOWFLOWCUTONVAL_UNITREL_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr,  global::Types.eOnOfflineIdx idx, bool informObserver, ref ushort newUnit, ref ushort oldUnit)
 {
-  CAttrValueEnum1 a;
   newUnit = 0;
   
-  a = (CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_MidTB_0_PARAM34_PROCPARALOWFLOWCUTONVAL_UNIT, idx);
-  uint devVar_a = a.value;
+  uint unitCode = ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_MidTB_0_PARAM34_PROCPARALOWFLOWCUTONVAL_UNIT, idx)).value;
     
-  eAttributeIdx devVar_b = CAttributeIdTable.GetTLOAttributeId (0x31e, 8);
+  eAttributeIdx possibleValuesAttr = CAttributeIdTable.GetTLOAttributeId (0x31e, (ushort)CWBaseDefinitions.eFDTAttributes.ATTR_POSSIBLEVALUE);
 
-  if (Attribute_const [(int)devVar_b].StartCompute!=null) Attribute_const [(int)devVar_b].StartCompute (me, devVar_b, idx);
+  if (Attribute_const [(int)possibleValuesAttr].StartCompute!=null) Attribute_const [(int)possibleValuesAttr].StartCompute (me, possibleValuesAttr, idx);
   
-  CAttrValueEnumList devVar_c = (CAttrValueEnumList) me.AttributeGetValue (devVar_b, idx);
+  CAttrValueEnumList possibleValues = (CAttrValueEnumList) me.AttributeGetValue (possibleValuesAttr, idx);
   
   // An unknown code yields -1, which leaves newUnit at 0 and blocks conversion in the wrapper.
-  int devVar_d = devVar_c.GetItem_ItemNo(devVar_a);
+  int itemNo = possibleValues.GetItem_ItemNo(unitCode);
 
-  if (devVar_d != -1)
+  if (itemNo != -1)
   {
-    eAttributeIdx devVar_e = (eAttributeIdx) devVar_c.GetItem_Label((ushort)devVar_d);
+    eAttributeIdx labelAttr = (eAttributeIdx) possibleValues.GetItem_Label((ushort)itemNo);
 
-    CAttrValueStringId devVar_f = (CAttrValueStringId) me.AttributeGetValue (devVar_e, idx);
+    CAttrValueStringId label = (CAttrValueStringId) me.AttributeGetValue (labelAttr, idx);
     
-    newUnit = devVar_f.value;
+    newUnit = label.value;
   }
   
   // The previous label must be read before the write that follows.
@@ -452,7 +443,7 @@ private static void StartCompute_attrIdx_DTMObjects_0_UNIT6_SUPERVISIONSIMVAL_UN
         double value;
         double newValue;
     
-        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)((IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx_MidTB_0_PARAM66_SUPERVISIONSIMVAL__ParamValueAttr,idx))).GetValueAnyType());
+        value = System.Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx_MidTB_0_PARAM66_SUPERVISIONSIMVAL__ParamValueAttr,idx)).GetValueAnyType());
         newValue = CUnitConversion.UnitConversion(oldUnitLabel, value, newUnitLabel);
         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam_MidTB_0_PARAM66_SUPERVISIONSIMVAL, idx, newValue , null);
         
@@ -480,27 +471,25 @@ private static void StartCompute_attrIdx_DTMObjects_0_UNIT6_SUPERVISIONSIMVAL_UN
 /// </summary>
 private static void StartCompute_attrIdx_DTMObjects_0_UNIT6_SUPERVISIONSIMVAL_UNITREL_cil_unit_relation_attr_cond(CAttributeComputation me, eAttributeIdx attr,  global::Types.eOnOfflineIdx idx, bool informObserver, ref ushort newUnit, ref ushort oldUnit)
 {
-  CAttrValueEnum1 a;
   newUnit = 0;
   
-  a = (CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_MidTB_0_PARAM67_SUPERVISIONSIMVAL_UNIT, idx);
-  uint devVar_a = a.value;
+  uint unitCode = ((CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_MidTB_0_PARAM67_SUPERVISIONSIMVAL_UNIT, idx)).value;
     
-  eAttributeIdx devVar_b = CAttributeIdTable.GetTLOAttributeId (0x33f, 8);
+  eAttributeIdx possibleValuesAttr = CAttributeIdTable.GetTLOAttributeId (0x33f, (ushort)CWBaseDefinitions.eFDTAttributes.ATTR_POSSIBLEVALUE);
 
-  if (Attribute_const [(int)devVar_b].StartCompute!=null) Attribute_const [(int)devVar_b].StartCompute (me, devVar_b, idx);
+  if (Attribute_const [(int)possibleValuesAttr].StartCompute!=null) Attribute_const [(int)possibleValuesAttr].StartCompute (me, possibleValuesAttr, idx);
   
-  CAttrValueEnumList devVar_c = (CAttrValueEnumList) me.AttributeGetValue (devVar_b, idx);
+  CAttrValueEnumList possibleValues = (CAttrValueEnumList) me.AttributeGetValue (possibleValuesAttr, idx);
   
-  int devVar_d = devVar_c.GetItem_ItemNo(devVar_a);
+  int itemNo = possibleValues.GetItem_ItemNo(unitCode);
 
-  if (devVar_d != -1)
+  if (itemNo != -1)
   {
-    eAttributeIdx devVar_e = (eAttributeIdx) devVar_c.GetItem_Label((ushort)devVar_d);
+    eAttributeIdx labelAttr = (eAttributeIdx) possibleValues.GetItem_Label((ushort)itemNo);
 
-    CAttrValueStringId devVar_f = (CAttrValueStringId) me.AttributeGetValue (devVar_e, idx);
+    CAttrValueStringId label = (CAttrValueStringId) me.AttributeGetValue (labelAttr, idx);
     
-    newUnit = devVar_f.value;
+    newUnit = label.value;
   }
   
   oldUnit = ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value;
