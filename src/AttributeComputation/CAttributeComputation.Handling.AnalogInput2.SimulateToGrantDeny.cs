@@ -20,15 +20,15 @@ namespace DeviceDriver.AttributeComputation
           // set state is 0, or the write lock is 1 while bit 128 of the block's actual mode is
           // set. Second, the display locking state is 1 or 2. A download-active value of 1 makes
           // it read-only on its own. In every other case the setting is read-write.
-          if ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx) as CAttrValueEnum1).value) == (int)0
+          if ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx) as CAttrValueEnum1).value) == 0
             ||
-            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx) as CAttrValueEnum1).value) == (int)1)
+            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx) as CAttrValueEnum1).value) == 1)
             &&
             ((((( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK2_ACTUAL,idx) as CAttrValueBitEnum1).value) & 128) != 0))))
           &&
-            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)2))
+            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == 1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == 2))
           ||
-            (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == (int)1))
+            (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == 1))
            (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readOnly;
           else
            (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readWrite;
@@ -55,15 +55,15 @@ namespace DeviceDriver.AttributeComputation
         {
           // The display locking parameter is fetched twice, once for each compared value. Both
           // fetches use the same parameter and idx, so they are meant to agree.
-          if ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx) as CAttrValueEnum1).value) == (int)0
+          if ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx) as CAttrValueEnum1).value) == 0
             ||
-            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx) as CAttrValueEnum1).value) == (int)1)
+            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx) as CAttrValueEnum1).value) == 1)
             &&
             ((((( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK2_ACTUAL,idx) as CAttrValueBitEnum1).value) & 128) != 0))))
           &&
-            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)2))
+            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == 1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == 2))
           ||
-            (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == (int)1))
+            (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == 1))
            (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readOnly;
           else
            (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readWrite;
@@ -90,15 +90,15 @@ namespace DeviceDriver.AttributeComputation
           {
           // This is the shared condition, reached only when block-error bit 8 is set. Here the
           // download-active clause can force read-only only while that bit is set.
-          if ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx) as CAttrValueEnum1).value) == (int)0
+          if ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx) as CAttrValueEnum1).value) == 0
             ||
-            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx) as CAttrValueEnum1).value) == (int)1)
+            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx) as CAttrValueEnum1).value) == 1)
             &&
             ((((( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK2_ACTUAL,idx) as CAttrValueBitEnum1).value) & 128) != 0))))
           &&
-            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)2))
+            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == 1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == 2))
           ||
-            (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == (int)1))
+            (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == 1))
            (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readOnly;
           else
            (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readWrite;
@@ -123,15 +123,15 @@ namespace DeviceDriver.AttributeComputation
             eAttributeIdx attr,
             eOnOfflineIdx idx)
         {
-          if ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx) as CAttrValueEnum1).value) == (int)0
+          if ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx) as CAttrValueEnum1).value) == 0
             ||
-            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx) as CAttrValueEnum1).value) == (int)1)
+            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx) as CAttrValueEnum1).value) == 1)
             &&
             ((((( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK2_ACTUAL,idx) as CAttrValueBitEnum1).value) & 128) != 0))))
           &&
-            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)2))
+            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == 1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == 2))
           ||
-            (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == (int)1))
+            (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == 1))
            (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readOnly;
           else
            (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readWrite;
@@ -150,15 +150,15 @@ namespace DeviceDriver.AttributeComputation
             eAttributeIdx attr,
             eOnOfflineIdx idx)
         {
-          if ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx) as CAttrValueEnum1).value) == (int)0
+          if ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx) as CAttrValueEnum1).value) == 0
             ||
-            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx) as CAttrValueEnum1).value) == (int)1)
+            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx) as CAttrValueEnum1).value) == 1)
             &&
             ((((( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK2_ACTUAL,idx) as CAttrValueBitEnum1).value) & 128) != 0))))
           &&
-            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)2))
+            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == 1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == 2))
           ||
-            (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == (int)1))
+            (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == 1))
            (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readOnly;
           else
            (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readWrite;
@@ -173,15 +173,15 @@ namespace DeviceDriver.AttributeComputation
             eAttributeIdx attr,
             eOnOfflineIdx idx)
         {
-          if ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx) as CAttrValueEnum1).value) == (int)0
+          if ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx) as CAttrValueEnum1).value) == 0
             ||
-            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx) as CAttrValueEnum1).value) == (int)1)
+            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx) as CAttrValueEnum1).value) == 1)
             &&
             ((((( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK2_ACTUAL,idx) as CAttrValueBitEnum1).value) & 128) != 0))))
           &&
-            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)2))
+            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == 1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == 2))
           ||
-            (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == (int)1))
+            (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == 1))
            (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readOnly;
           else
            (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readWrite;
@@ -196,15 +196,15 @@ namespace DeviceDriver.AttributeComputation
             eAttributeIdx attr,
             eOnOfflineIdx idx)
         {
-          if ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx) as CAttrValueEnum1).value) == (int)0
+          if ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx) as CAttrValueEnum1).value) == 0
             ||
-            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx) as CAttrValueEnum1).value) == (int)1)
+            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx) as CAttrValueEnum1).value) == 1)
             &&
             ((((( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK2_ACTUAL,idx) as CAttrValueBitEnum1).value) & 128) != 0))))
           &&
-            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)2))
+            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == 1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == 2))
           ||
-            (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == (int)1))
+            (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == 1))
            (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readOnly;
           else
            (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readWrite;
@@ -223,15 +223,15 @@ namespace DeviceDriver.AttributeComputation
             eAttributeIdx attr,
             eOnOfflineIdx idx)
         {
-          if ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx) as CAttrValueEnum1).value) == (int)0
+          if ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx) as CAttrValueEnum1).value) == 0
             ||
-            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx) as CAttrValueEnum1).value) == (int)1)
+            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx) as CAttrValueEnum1).value) == 1)
             &&
             ((((( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK2_ACTUAL,idx) as CAttrValueBitEnum1).value) & 128) != 0))))
           &&
-            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)2))
+            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == 1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == 2))
           ||
-            (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == (int)1))
+            (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == 1))
            (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readOnly;
           else
            (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readWrite;
@@ -250,15 +250,15 @@ namespace DeviceDriver.AttributeComputation
             eAttributeIdx attr,
             eOnOfflineIdx idx)
         {
-          if ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx) as CAttrValueEnum1).value) == (int)0
+          if ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx) as CAttrValueEnum1).value) == 0
             ||
-            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx) as CAttrValueEnum1).value) == (int)1)
+            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx) as CAttrValueEnum1).value) == 1)
             &&
             ((((( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK2_ACTUAL,idx) as CAttrValueBitEnum1).value) & 128) != 0))))
           &&
-            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)2))
+            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == 1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == 2))
           ||
-            (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == (int)1))
+            (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == 1))
            (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readOnly;
           else
            (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readWrite;
@@ -273,15 +273,15 @@ namespace DeviceDriver.AttributeComputation
             eAttributeIdx attr,
             eOnOfflineIdx idx)
         {
-          if ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx) as CAttrValueEnum1).value) == (int)0
+          if ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx) as CAttrValueEnum1).value) == 0
             ||
-            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx) as CAttrValueEnum1).value) == (int)1)
+            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx) as CAttrValueEnum1).value) == 1)
             &&
             ((((( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK2_ACTUAL,idx) as CAttrValueBitEnum1).value) & 128) != 0))))
           &&
-            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)2))
+            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == 1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == 2))
           ||
-            (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == (int)1))
+            (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == 1))
            (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readOnly;
           else
            (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readWrite;
@@ -296,15 +296,15 @@ namespace DeviceDriver.AttributeComputation
             eAttributeIdx attr,
             eOnOfflineIdx idx)
         {
-          if ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx) as CAttrValueEnum1).value) == (int)0
+          if ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx) as CAttrValueEnum1).value) == 0
             ||
-            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx) as CAttrValueEnum1).value) == (int)1)
+            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx) as CAttrValueEnum1).value) == 1)
             &&
             ((((( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK2_ACTUAL,idx) as CAttrValueBitEnum1).value) & 128) != 0))))
           &&
-            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)2))
+            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == 1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == 2))
           ||
-            (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == (int)1))
+            (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == 1))
            (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readOnly;
           else
            (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readWrite;
@@ -323,15 +323,15 @@ namespace DeviceDriver.AttributeComputation
             eAttributeIdx attr,
             eOnOfflineIdx idx)
         {
-          if ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx) as CAttrValueEnum1).value) == (int)0
+          if ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx) as CAttrValueEnum1).value) == 0
             ||
-            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx) as CAttrValueEnum1).value) == (int)1)
+            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx) as CAttrValueEnum1).value) == 1)
             &&
             ((((( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK2_ACTUAL,idx) as CAttrValueBitEnum1).value) & 128) != 0))))
           &&
-            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)2))
+            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == 1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == 2))
           ||
-            (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == (int)1))
+            (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == 1))
            (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readOnly;
           else
            (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readWrite;
@@ -350,15 +350,15 @@ namespace DeviceDriver.AttributeComputation
             eAttributeIdx attr,
             eOnOfflineIdx idx)
         {
-          if ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx) as CAttrValueEnum1).value) == (int)0
+          if ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx) as CAttrValueEnum1).value) == 0
             ||
-            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx) as CAttrValueEnum1).value) == (int)1)
+            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx) as CAttrValueEnum1).value) == 1)
             &&
             ((((( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK2_ACTUAL,idx) as CAttrValueBitEnum1).value) & 128) != 0))))
           &&
-            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == (int)2))
+            ((( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == 1) || (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DisplayTB_0_PARAM12_HMISTATELOCKING,idx) as CAttrValueEnum1).value) == 2))
           ||
-            (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == (int)1))
+            (( ( me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx) as CAttrValueEnum1).value) == 1))
            (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readOnly;
           else
            (me.AttributeGetValue(attr,idx) as CAttrValueHandling).value=eHandling.readWrite;
