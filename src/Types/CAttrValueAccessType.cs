@@ -1,4 +1,3 @@
-using log4net;
 using Types;
 
 namespace DeviceDriver.Types 
@@ -35,7 +34,7 @@ namespace DeviceDriver.Types
 
         public override System.ValueType GetValueAnyType() 
         {
-			return (System.ValueType) value;
+			return value;
 		}
 
         public override string GetValueString() 

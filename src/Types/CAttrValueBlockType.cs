@@ -38,7 +38,7 @@ namespace DeviceDriver.Types
         /// </summary>
         public override System.ValueType GetValueAnyType() 
         {
-			return (System.ValueType)value;
+			return value;
 		}
 
         public override string GetValueString() 

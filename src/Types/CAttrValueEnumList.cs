@@ -1,5 +1,4 @@
 using Types;
-using DeviceDriver.Types;
 
 namespace DeviceDriver.Types
 {

@@ -1,4 +1,3 @@
-using Types;
 
 namespace DeviceDriver.Types
 {

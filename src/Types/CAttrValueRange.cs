@@ -1,6 +1,5 @@
 namespace DeviceDriver.Types
 {
-    using System;
     using DeviceDriverAccess;
     using global::Types;
 

@@ -1,6 +1,4 @@
 using System;
-using DeviceDriverAccess;
-using log4net;
 using Types;
 
 namespace DeviceDriver.Types 
@@ -27,7 +25,7 @@ namespace DeviceDriver.Types
         public short GetEnumerators() 
         {
 			CDeviceDriver.Fail("not implemented",log);
-			return (short)0;
+			return 0;
 		}
 
         public virtual int GetByteSize() 
@@ -39,7 +37,7 @@ namespace DeviceDriver.Types
 		public short GetRanges() 
         {
 			CDeviceDriver.Fail("not implemented",log);
-			return (short) 0;
+			return 0;
 		}
 
         /// <summary>

@@ -54,7 +54,7 @@ namespace DeviceDriver.Types
         /// </summary>
         public override System.ValueType GetValueAnyType() 
         {
-			return (System.ValueType)value;
+			return value;
 		}
 
         public override string GetValueString() 

@@ -34,7 +34,7 @@ namespace DeviceDriver.Types
 
         public override System.ValueType GetValueAnyType() 
         {
-			return (System.ValueType)value;
+			return value;
 		}
 
         public override string GetValueString() 

@@ -1,6 +1,3 @@
-using log4net;
-using Types;
-
 namespace DeviceDriver.Types 
 {
 	/// <summary>
