@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Text;
 using Types;
-using DeviceDriver;
 using DeviceDriver.Types;
 using DeviceDriver.AttributeIdTable;
 using CWBaseDefinitions;
@@ -1626,9 +1625,9 @@ namespace DeviceDriver.DDMethods
         localvar16 = 4;
         localvar17 = 5;
         localvar20 = 6;
-        // 1814 is 0x716, the value of BLTIN_FAIL_COMM_ERROR. read_value returns this code, so the
-        // comparisons below detect a failed online read.
-        localvar22 = 1814;
+        // read_value returns BLTIN_FAIL_COMM_ERROR for a failed online read, which the comparisons
+        // below detect.
+        localvar22 = (int)eBIRC.BLTIN_FAIL_COMM_ERROR;
         save_on_exit(context);
         // Starts from result 5, the same value a failed read produces.
         localvar12 = localvar17;
@@ -2182,7 +2181,7 @@ namespace DeviceDriver.DDMethods
     }
     private static int display_builtin_error(CDDMethodContext context, int error)
     {
-      int _int = 0;
+      int _ret = 0;
       string text;
       switch (error)
       {
@@ -2208,11 +2207,11 @@ namespace DeviceDriver.DDMethods
           text = "unknown ErrorCode:" + error.ToString();
           // An unknown error code is still shown, but the method returns BLTIN_DDS_ERROR instead
           // of 0.
-          _int = (int)eBIRC.BLTIN_DDS_ERROR;
+          _ret = (int)eBIRC.BLTIN_DDS_ERROR;
           break;
       }
       context.m_AttributeComputation.SDKModule.Acknowledge(text);
-      return _int;
+      return _ret;
     }
     private static int display_comm_error(CDDMethodContext context, uint error)
     {
@@ -2253,11 +2252,11 @@ namespace DeviceDriver.DDMethods
       {
         global::Types.tAttributeFlags attributeflags;
         global::Types.tParamFlags paramflags;
-        object _dummy2 = context.m_AttributeComputation.TriggerObserve(CMethodGUIBase.eMGUIParams.__DDC__MethodGUI_DialogButton1_Enum__ParamValueAttr, eOnOfflineIdx.Offline, out attributeflags, out paramflags);
-        // Flag bit 16 has to be set before the returned value is used as the button state.
-        if ((((int)attributeflags & 16) != 0))
+        object buttonValue = context.m_AttributeComputation.TriggerObserve(CMethodGUIBase.eMGUIParams.__DDC__MethodGUI_DialogButton1_Enum__ParamValueAttr, eOnOfflineIdx.Offline, out attributeflags, out paramflags);
+        // ParamValueValid has to be set before the returned value is used as the button state.
+        if ((attributeflags & global::Types.tAttributeFlags.ParamValueValid) != 0)
         {
-          CMethodGUIBase.eButtonStatus value = (CMethodGUIBase.eButtonStatus)((global::Types.IAttrValueUnsignedInteger1)(global::Types.IAttrValueEnum1)_dummy2).GetValue();
+          CMethodGUIBase.eButtonStatus value = (CMethodGUIBase.eButtonStatus)((global::Types.IAttrValueUnsignedInteger1)buttonValue).GetValue();
           if ((value == CMethodGUIBase.eButtonStatus.Activated))
           {
             break;
@@ -2821,9 +2820,9 @@ namespace DeviceDriver.DDMethods
       tAttributeFlags attributeFlags;
       tParamFlags paramFlags;
       IAttributeValueBase attributeValue = context.m_AttributeComputation.TriggerObserve(attributeIdx, context.m_OnOffl, out attributeFlags, out paramFlags);
-      // Flag bit 1 clear means the possible values are not available yet. The call then observes
+      // Computed clear means the possible values are not available yet. The call then observes
       // the attribute and blocks until the callback reports completion.
-      if (((int)attributeFlags & 1) == 0)
+      if ((attributeFlags & tAttributeFlags.Computed) == 0)
       {
         tObserverCallBack callBack = new tObserverCallBack(context.myCallBackMethod4GetStatusString);
         ((DeviceDriver.AttributeComputation.CProducerConsumer)context.m_AttributeComputation).StartObserve(attributeIdx, context.m_OnOffl, callBack);
@@ -3129,7 +3128,7 @@ namespace DeviceDriver.DDMethods
         bool valueReceived = false;
         bool errorReceived = false;
         bool aborted = false;
-        bool timeouted = false;
+        bool timedOut = false;
         IAttributeValueBase value;
         tAttributeFlags attrflags;
         tParamFlags paramflags;
@@ -3143,11 +3142,10 @@ namespace DeviceDriver.DDMethods
           if (callbackReceiver.WaitGetReceivedData(1000, out value, out attrflags, out paramflags, out eAttr, out eStatus))
           {
             totaltimeWaited = 0;
-            bool _valueReceived = ((paramflags & global::Types.tParamFlags.runtimeErrMask) != 0) ? true : false;
+            bool _valueReceived = (paramflags & global::Types.tParamFlags.runtimeErrMask) != 0;
             validReceived |= _valueReceived;
-            errorReceived = ((paramflags & global::Types.tParamFlags.communicationError) != 0) ? true : false;
-            valueReceived = ((errorReceived == false) && (((paramflags & global::Types.tParamFlags.explicitError) != 0) ? true : false))
-                                ? true : false;
+            errorReceived = (paramflags & global::Types.tParamFlags.communicationError) != 0;
+            valueReceived = (errorReceived == false) && ((paramflags & global::Types.tParamFlags.explicitError) != 0);
             // Leaves the loop once a runtime-state callback has been seen, the latest callback is
             // no longer in that state, and it carried either a value or an error.
             if ((_valueReceived == false) && (validReceived != false) && ((valueReceived != false) || (errorReceived != false)))
@@ -3158,10 +3156,10 @@ namespace DeviceDriver.DDMethods
           else
           {
             totaltimeWaited += 1000;
-            timeouted = (totaltimeWaited >= 10000) ? true : false;
+            timedOut = totaltimeWaited >= 10000;
             // Between callbacks, the loop also stops when the user aborts the offline session.
             aborted = context.m_AttributeComputation.SDKModule.isOfflineAborted();
-            if ((aborted != false) || (timeouted != false))
+            if ((aborted != false) || (timedOut != false))
             {
               break;
             }
@@ -3171,7 +3169,7 @@ namespace DeviceDriver.DDMethods
         // A communication error takes priority over a timeout. A loop left through an abort,
         // without a value, error or timeout, still returns success.
         if (errorReceived == true) _ret = eBIRC.BLTIN_FAIL_COMM_ERROR;
-        else if (timeouted == true) _ret = eBIRC.BLTIN_CANNOT_READ_VARIABLE;
+        else if (timedOut == true) _ret = eBIRC.BLTIN_CANNOT_READ_VARIABLE;
         else if (valueReceived == true) _ret = eBIRC.BLTIN_SUCCESS;
       }
       return (int)_ret;
@@ -3301,20 +3299,20 @@ namespace DeviceDriver.DDMethods
     }
     private static int select_from_menu(CDDMethodContext context, string prompt, uint[] ids, uint[] indices, int id_count, string options, ref byte selection)
     {
-      int _int = 0;
-      int _ret = select_from_menu(context, prompt, ids, indices, id_count, options, ref _int);
+      int _selection = 0;
+      int _ret = select_from_menu(context, prompt, ids, indices, id_count, options, ref _selection);
       // An out-of-range choice leaves the caller's selection unchanged, and the call still returns
       // 0.
-      if (_int >= Byte.MinValue && _int <= Byte.MaxValue)
-        selection = Convert.ToByte(_int);
+      if (_selection >= Byte.MinValue && _selection <= Byte.MaxValue)
+        selection = Convert.ToByte(_selection);
       return _ret;
     }
     private static int select_from_menu(CDDMethodContext context, string prompt, uint[] ids, uint[] indices, int id_count, string options, ref ushort selection)
     {
-      int _int = 0;
-      int _ret = select_from_menu(context, prompt, ids, indices, id_count, options, ref _int);
-      if (_int >= UInt16.MinValue && _int <= UInt16.MaxValue)
-        selection = Convert.ToUInt16(_int);
+      int _selection = 0;
+      int _ret = select_from_menu(context, prompt, ids, indices, id_count, options, ref _selection);
+      if (_selection >= UInt16.MinValue && _selection <= UInt16.MaxValue)
+        selection = Convert.ToUInt16(_selection);
       return _ret;
     }
     private static uint __DDC__DD_MANUFAC_ID(CDDMethodContext context)
@@ -3422,7 +3420,7 @@ namespace DeviceDriver.DDMethods
           // method that itself aborts throws "ABORT_ABORTSEQUENCE".
           m_GUI = new CMethodGUI(AttributeComputation, !m_IsAbortMethod);
           m_GUI.MethodName(m_MethodName);
-          m_GUI.MethodAccesMode(m_OnOffl);
+          m_GUI.MethodAccessMode(m_OnOffl);
           m_GUI.MethodStatus(CMethodGUIBase.eMethodStatus.running);
         }
         else m_GUI = new CMethodGUIDummy();
@@ -3516,8 +3514,8 @@ namespace DeviceDriver.DDMethods
                                                       int Attr,
                                                       global::Types.eOnOfflineIdx Status)
       {
-        // Only a callback with flag bit 4 clear releases the waiter.
-        if (((int)attrflags & 4) == 0) _eventGetStatusString.Set();
+        // Only a callback with computationHasToBeDone clear releases the waiter.
+        if ((attrflags & global::Types.tAttributeFlags.computationHasToBeDone) == 0) _eventGetStatusString.Set();
       }
       internal void myCallBackMethodForAbortMethod(global::Types.eMethodExecStatus status)
       {
@@ -3695,7 +3693,7 @@ namespace DeviceDriver.DDMethods
     #region ***BUILT-IN***
     /// <summary>
     /// These are the return codes of the built-ins. Every value except success lies in the
-    /// 0x709–0x71A range, and the methods above compare them against raw numbers such as 1814.
+    /// 0x709–0x71A range.
     /// </summary>
     private enum eBIRC
     {

@@ -36,7 +36,7 @@ namespace DeviceDriver.DDMethods
 		}
 
 		public void MethodName(string name) { Set(eParamIdx.idxParam___DDC_addons_0_LOCAL23___DDC__MethodGUI_MethodName, name); }
-		public void MethodAccesMode(eOnOfflineIdx idx) { Set(eParamIdx.idxParam___DDC_addons_0_LOCAL20___DDC__MethodGUI_Method_AccessMode_Enum, (int)idx); }
+		public void MethodAccessMode(eOnOfflineIdx idx) { Set(eParamIdx.idxParam___DDC_addons_0_LOCAL20___DDC__MethodGUI_Method_AccessMode_Enum, (int)idx); }
 		public void MethodStatus(eMethodStatus status) { Set(eParamIdx.idxParam___DDC_addons_0_LOCAL17___DDC__MethodGUI_MethodStatus_Enum, (int)status); }
 		public void Icon(eIconStatus icon) { Set(eParamIdx.idxParam___DDC_addons_0_LOCAL26___DDC__MethodGUI_Icon_Enum, (int)icon); }
 		public void Prompt(string text) { Set(eParamIdx.idxParam___DDC_addons_0_LOCAL24___DDC__MethodGUI_Prompt, text); }

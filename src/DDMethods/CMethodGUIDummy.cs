@@ -9,7 +9,7 @@ namespace DeviceDriver.DDMethods
 	internal class CMethodGUIDummy : CMethodGUIBase, IMethodGUI
 	{
 		public void MethodName(string name) { }
-		public void MethodAccesMode(eOnOfflineIdx idx) { }
+		public void MethodAccessMode(eOnOfflineIdx idx) { }
 		public void MethodStatus(eMethodStatus status) { }
 		public void Icon(eIconStatus icon) { }
 		public void Prompt(string text) { }

@@ -8,7 +8,7 @@ namespace DeviceDriver.DDMethods
 	internal interface IMethodGUI
 	{
 		void MethodName(string name);
-		void MethodAccesMode(eOnOfflineIdx idx);
+		void MethodAccessMode(eOnOfflineIdx idx);
 		void MethodStatus(CMethodGUIBase.eMethodStatus status);
 		void Icon(CMethodGUIBase.eIconStatus icon);
 		void Prompt(string text);
