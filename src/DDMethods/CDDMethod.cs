@@ -39,10 +39,9 @@ namespace DeviceDriver.DDMethods
     {
       // Every method casts to CProducerConsumer because the context constructor only accepts that
       // type. Any other computation object fails here, before the try block.
-      AttributeComputation.CProducerConsumer _me = (AttributeComputation.CProducerConsumer)me;
       // The name given here is shown in the method GUI. The catch blocks repeat the same text in
       // their error messages, so keep the two in step when renaming.
-      CDDMethodContext context = new CDDMethodContext(_me, attr, OnOffl, "__RESOURCE_BLOCK_2.0.METHOD.GET_SIMULATION_FROM_BLOCKERROR");
+      CDDMethodContext context = new CDDMethodContext((AttributeComputation.CProducerConsumer)me, attr, OnOffl, "__RESOURCE_BLOCK_2.0.METHOD.GET_SIMULATION_FROM_BLOCKERROR");
       try
       {
         uint localvar7 = 0;
@@ -82,8 +81,7 @@ namespace DeviceDriver.DDMethods
     }
     internal static void DDMethod_attrIdx___resource_block_2_0_METHOD2_CheckHardwareLock_cil_method_definition_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
     {
-      AttributeComputation.CProducerConsumer _me = (AttributeComputation.CProducerConsumer)me;
-      CDDMethodContext context = new CDDMethodContext(_me, attr, OnOffl, "__RESOURCE_BLOCK_2.0.METHOD.CHECKHARDWARELOCK");
+      CDDMethodContext context = new CDDMethodContext((AttributeComputation.CProducerConsumer)me, attr, OnOffl, "__RESOURCE_BLOCK_2.0.METHOD.CHECKHARDWARELOCK");
       try
       {
         uint localvar6 = 0;
@@ -119,8 +117,7 @@ namespace DeviceDriver.DDMethods
     }
     internal static void DDMethod_attrIdx_TotTB_0_METHOD1_setTotUnit1Offline_cil_method_definition_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
     {
-      AttributeComputation.CProducerConsumer _me = (AttributeComputation.CProducerConsumer)me;
-      CDDMethodContext context = new CDDMethodContext(_me, attr, OnOffl, "TOTTB.0.METHOD.SETTOTUNIT1OFFLINE");
+      CDDMethodContext context = new CDDMethodContext((AttributeComputation.CProducerConsumer)me, attr, OnOffl, "TOTTB.0.METHOD.SETTOTUNIT1OFFLINE");
       try
       {
         uint localvar8 = 0;
@@ -164,8 +161,7 @@ namespace DeviceDriver.DDMethods
     }
     internal static void DDMethod_attrIdx_TotTB_0_METHOD2_setTotUnit2Offline_cil_method_definition_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
     {
-      AttributeComputation.CProducerConsumer _me = (AttributeComputation.CProducerConsumer)me;
-      CDDMethodContext context = new CDDMethodContext(_me, attr, OnOffl, "TOTTB.0.METHOD.SETTOTUNIT2OFFLINE");
+      CDDMethodContext context = new CDDMethodContext((AttributeComputation.CProducerConsumer)me, attr, OnOffl, "TOTTB.0.METHOD.SETTOTUNIT2OFFLINE");
       try
       {
         uint localvar8 = 0;
@@ -205,8 +201,7 @@ namespace DeviceDriver.DDMethods
     }
     internal static void DDMethod_attrIdx_TotTB_0_METHOD3_setTotUnit3Offline_cil_method_definition_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
     {
-      AttributeComputation.CProducerConsumer _me = (AttributeComputation.CProducerConsumer)me;
-      CDDMethodContext context = new CDDMethodContext(_me, attr, OnOffl, "TOTTB.0.METHOD.SETTOTUNIT3OFFLINE");
+      CDDMethodContext context = new CDDMethodContext((AttributeComputation.CProducerConsumer)me, attr, OnOffl, "TOTTB.0.METHOD.SETTOTUNIT3OFFLINE");
       try
       {
         uint localvar8 = 0;
@@ -246,8 +241,7 @@ namespace DeviceDriver.DDMethods
     }
     internal static void DDMethod_attrIdx_DTMObjects_0_METHOD1_set_Access_Mode_cil_method_definition_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
     {
-      AttributeComputation.CProducerConsumer _me = (AttributeComputation.CProducerConsumer)me;
-      CDDMethodContext context = new CDDMethodContext(_me, attr, OnOffl, "DTMOBJECTS.0.METHOD.SET_ACCESS_MODE");
+      CDDMethodContext context = new CDDMethodContext((AttributeComputation.CProducerConsumer)me, attr, OnOffl, "DTMOBJECTS.0.METHOD.SET_ACCESS_MODE");
       try
       {
         float localvar8 = 0f;
@@ -304,8 +298,7 @@ namespace DeviceDriver.DDMethods
     }
     internal static void DDMethod_attrIdx_DTMObjects_0_METHOD2_SetDownloadActive_cil_method_definition_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
     {
-      AttributeComputation.CProducerConsumer _me = (AttributeComputation.CProducerConsumer)me;
-      CDDMethodContext context = new CDDMethodContext(_me, attr, OnOffl, "DTMOBJECTS.0.METHOD.SETDOWNLOADACTIVE");
+      CDDMethodContext context = new CDDMethodContext((AttributeComputation.CProducerConsumer)me, attr, OnOffl, "DTMOBJECTS.0.METHOD.SETDOWNLOADACTIVE");
       try
       {
         // Sets the download flag. SetDownloadInactive clears it to 0 again.
@@ -331,8 +324,7 @@ namespace DeviceDriver.DDMethods
     }
     internal static void DDMethod_attrIdx_DTMObjects_0_METHOD3_EnsureUnlockedDevice_cil_method_definition_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
     {
-      AttributeComputation.CProducerConsumer _me = (AttributeComputation.CProducerConsumer)me;
-      CDDMethodContext context = new CDDMethodContext(_me, attr, OnOffl, "DTMOBJECTS.0.METHOD.ENSUREUNLOCKEDDEVICE");
+      CDDMethodContext context = new CDDMethodContext((AttributeComputation.CProducerConsumer)me, attr, OnOffl, "DTMOBJECTS.0.METHOD.ENSUREUNLOCKEDDEVICE");
       try
       {
         uint localvar6 = 0;
@@ -381,8 +373,7 @@ namespace DeviceDriver.DDMethods
     }
     internal static void DDMethod_attrIdx_DTMObjects_0_METHOD4_RestoreDeviceLocking_cil_method_definition_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
     {
-      AttributeComputation.CProducerConsumer _me = (AttributeComputation.CProducerConsumer)me;
-      CDDMethodContext context = new CDDMethodContext(_me, attr, OnOffl, "DTMOBJECTS.0.METHOD.RESTOREDEVICELOCKING");
+      CDDMethodContext context = new CDDMethodContext((AttributeComputation.CProducerConsumer)me, attr, OnOffl, "DTMOBJECTS.0.METHOD.RESTOREDEVICELOCKING");
       try
       {
         uint localvar6 = 0;
@@ -427,8 +418,7 @@ namespace DeviceDriver.DDMethods
     }
     internal static void DDMethod_attrIdx_DTMObjects_0_METHOD5_SetDownloadInactive_cil_method_definition_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
     {
-      AttributeComputation.CProducerConsumer _me = (AttributeComputation.CProducerConsumer)me;
-      CDDMethodContext context = new CDDMethodContext(_me, attr, OnOffl, "DTMOBJECTS.0.METHOD.SETDOWNLOADINACTIVE");
+      CDDMethodContext context = new CDDMethodContext((AttributeComputation.CProducerConsumer)me, attr, OnOffl, "DTMOBJECTS.0.METHOD.SETDOWNLOADINACTIVE");
       try
       {
         put_unsigned_value(context, __ddc__item_id(1874), 0, 0);
@@ -453,8 +443,7 @@ namespace DeviceDriver.DDMethods
     }
     internal static void DDMethod_attrIdx_DTMObjects_0_METHOD6_DownloadSendParameters_cil_method_definition_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
     {
-      AttributeComputation.CProducerConsumer _me = (AttributeComputation.CProducerConsumer)me;
-      CDDMethodContext context = new CDDMethodContext(_me, attr, OnOffl, "DTMOBJECTS.0.METHOD.DOWNLOADSENDPARAMETERS");
+      CDDMethodContext context = new CDDMethodContext((AttributeComputation.CProducerConsumer)me, attr, OnOffl, "DTMOBJECTS.0.METHOD.DOWNLOADSENDPARAMETERS");
       try
       {
         int localvar6 = 0;
@@ -688,8 +677,7 @@ namespace DeviceDriver.DDMethods
     }
     internal static void DDMethod_attrIdx_DTMObjects_0_METHOD7_SetAmplifierDeviceType_cil_method_definition_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
     {
-      AttributeComputation.CProducerConsumer _me = (AttributeComputation.CProducerConsumer)me;
-      CDDMethodContext context = new CDDMethodContext(_me, attr, OnOffl, "DTMOBJECTS.0.METHOD.SETAMPLIFIERDEVICETYPE");
+      CDDMethodContext context = new CDDMethodContext((AttributeComputation.CProducerConsumer)me, attr, OnOffl, "DTMOBJECTS.0.METHOD.SETAMPLIFIERDEVICETYPE");
       try
       {
         uint localvar6 = 0;
@@ -728,8 +716,7 @@ namespace DeviceDriver.DDMethods
     }
     internal static void DDMethod_attrIdx_DTMObjects_0_METHOD8_CompareDeviceType_cil_method_definition_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
     {
-      AttributeComputation.CProducerConsumer _me = (AttributeComputation.CProducerConsumer)me;
-      CDDMethodContext context = new CDDMethodContext(_me, attr, OnOffl, "DTMOBJECTS.0.METHOD.COMPAREDEVICETYPE");
+      CDDMethodContext context = new CDDMethodContext((AttributeComputation.CProducerConsumer)me, attr, OnOffl, "DTMOBJECTS.0.METHOD.COMPAREDEVICETYPE");
       try
       {
         float localvar6 = 0f;
@@ -780,8 +767,7 @@ namespace DeviceDriver.DDMethods
     }
     internal static void DDMethod_attrIdx_DTMObjects_0_METHOD9_SetDeviceTypeLocal_cil_method_definition_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
     {
-      AttributeComputation.CProducerConsumer _me = (AttributeComputation.CProducerConsumer)me;
-      CDDMethodContext context = new CDDMethodContext(_me, attr, OnOffl, "DTMOBJECTS.0.METHOD.SETDEVICETYPELOCAL");
+      CDDMethodContext context = new CDDMethodContext((AttributeComputation.CProducerConsumer)me, attr, OnOffl, "DTMOBJECTS.0.METHOD.SETDEVICETYPELOCAL");
       try
       {
         float localvar7 = 0f;
@@ -814,8 +800,7 @@ namespace DeviceDriver.DDMethods
     }
     internal static void DDMethod_attrIdx_DTMObjects_0_METHOD10_SetMassVolumeFlowUnit_cil_method_definition_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
     {
-      AttributeComputation.CProducerConsumer _me = (AttributeComputation.CProducerConsumer)me;
-      CDDMethodContext context = new CDDMethodContext(_me, attr, OnOffl, "DTMOBJECTS.0.METHOD.SETMASSVOLUMEFLOWUNIT");
+      CDDMethodContext context = new CDDMethodContext((AttributeComputation.CProducerConsumer)me, attr, OnOffl, "DTMOBJECTS.0.METHOD.SETMASSVOLUMEFLOWUNIT");
       try
       {
         uint localvar6 = 0;
@@ -861,8 +846,7 @@ namespace DeviceDriver.DDMethods
     }
     internal static void DDMethod_attrIdx_DTMObjects_0_METHOD11_post_edit_sysunitdensity_mid_cil_method_definition_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
     {
-      AttributeComputation.CProducerConsumer _me = (AttributeComputation.CProducerConsumer)me;
-      CDDMethodContext context = new CDDMethodContext(_me, attr, OnOffl, "DTMOBJECTS.0.METHOD.POST_EDIT_SYSUNITDENSITY_MID");
+      CDDMethodContext context = new CDDMethodContext((AttributeComputation.CProducerConsumer)me, attr, OnOffl, "DTMOBJECTS.0.METHOD.POST_EDIT_SYSUNITDENSITY_MID");
       try
       {
         uint localvar8 = 0;
@@ -890,8 +874,7 @@ namespace DeviceDriver.DDMethods
     }
     internal static void DDMethod_attrIdx_DTMObjects_0_METHOD12_method_restart_cil_method_definition_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
     {
-      AttributeComputation.CProducerConsumer _me = (AttributeComputation.CProducerConsumer)me;
-      CDDMethodContext context = new CDDMethodContext(_me, attr, OnOffl, "DTMOBJECTS.0.METHOD.METHOD_RESTART");
+      CDDMethodContext context = new CDDMethodContext((AttributeComputation.CProducerConsumer)me, attr, OnOffl, "DTMOBJECTS.0.METHOD.METHOD_RESTART");
       try
       {
         uint[] localvar13 = new uint[1];
@@ -982,8 +965,7 @@ namespace DeviceDriver.DDMethods
     }
     internal static void DDMethod_attrIdx_DTMObjects_0_METHOD13_methodDownloadSetTimer_cil_method_definition_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
     {
-      AttributeComputation.CProducerConsumer _me = (AttributeComputation.CProducerConsumer)me;
-      CDDMethodContext context = new CDDMethodContext(_me, attr, OnOffl, "DTMOBJECTS.0.METHOD.METHODDOWNLOADSETTIMER");
+      CDDMethodContext context = new CDDMethodContext((AttributeComputation.CProducerConsumer)me, attr, OnOffl, "DTMOBJECTS.0.METHOD.METHODDOWNLOADSETTIMER");
       try
       {
         uint vardummy;
@@ -1012,8 +994,7 @@ namespace DeviceDriver.DDMethods
     }
     internal static void DDMethod_attrIdx_DTMObjects_0_METHOD14_methodDownloadResetTimer_cil_method_definition_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
     {
-      AttributeComputation.CProducerConsumer _me = (AttributeComputation.CProducerConsumer)me;
-      CDDMethodContext context = new CDDMethodContext(_me, attr, OnOffl, "DTMOBJECTS.0.METHOD.METHODDOWNLOADRESETTIMER");
+      CDDMethodContext context = new CDDMethodContext((AttributeComputation.CProducerConsumer)me, attr, OnOffl, "DTMOBJECTS.0.METHOD.METHODDOWNLOADRESETTIMER");
       try
       {
         uint vardummy;
@@ -1041,8 +1022,7 @@ namespace DeviceDriver.DDMethods
     }
     internal static void DDMethod_attrIdx___DDC_addons_0_METHOD1___DDC__method_download_set_device_out_of_service_cil_method_definition_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
     {
-      AttributeComputation.CProducerConsumer _me = (AttributeComputation.CProducerConsumer)me;
-      CDDMethodContext context = new CDDMethodContext(_me, attr, OnOffl, "__DDC_ADDONS.0.METHOD.__DDC__METHOD_DOWNLOAD_SET_DEVICE_OUT_OF_SERVICE");
+      CDDMethodContext context = new CDDMethodContext((AttributeComputation.CProducerConsumer)me, attr, OnOffl, "__DDC_ADDONS.0.METHOD.__DDC__METHOD_DOWNLOAD_SET_DEVICE_OUT_OF_SERVICE");
       try
       {
         byte localvar12;
@@ -1605,8 +1585,7 @@ namespace DeviceDriver.DDMethods
     }
     internal static void DDMethod_attrIdx___DDC_addons_0_METHOD2___DDC__PerformIdentCheck_cil_method_definition_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx OnOffl)
     {
-      AttributeComputation.CProducerConsumer _me = (AttributeComputation.CProducerConsumer)me;
-      CDDMethodContext context = new CDDMethodContext(_me, attr, OnOffl, "__DDC_ADDONS.0.METHOD.__DDC__PERFORMIDENTCHECK");
+      CDDMethodContext context = new CDDMethodContext((AttributeComputation.CProducerConsumer)me, attr, OnOffl, "__DDC_ADDONS.0.METHOD.__DDC__PERFORMIDENTCHECK");
       try
       {
         byte localvar12 = 0;
@@ -2352,8 +2331,7 @@ namespace DeviceDriver.DDMethods
       context.m_GUI.EditValue(localvar);
       context.m_GUI.DialogButton1(CMethodGUIBase.eButtonStatus.Display);
       context.m_GUI.SetVisibleDialogElems(CMethodGUIBase.eVisibleElems.Prompt | CMethodGUIBase.eVisibleElems.Icon | CMethodGUIBase.eVisibleElems.Edit | CMethodGUIBase.eVisibleElems.Button1);
-      bool _aborted = true;
-      _aborted = !context.m_GUI.WaitDialogButton1();
+      bool _aborted = !context.m_GUI.WaitDialogButton1();
       // An aborted dialog throws before the variable is changed, and the dialog elements are left
       // visible. The same holds for the other overloads below.
       if (_aborted) throw new System.Exception("METHOD_ABORT");
@@ -2381,8 +2359,7 @@ namespace DeviceDriver.DDMethods
       context.m_GUI.EditValue(localvar);
       context.m_GUI.DialogButton1(CMethodGUIBase.eButtonStatus.Display);
       context.m_GUI.SetVisibleDialogElems(CMethodGUIBase.eVisibleElems.Prompt | CMethodGUIBase.eVisibleElems.Icon | CMethodGUIBase.eVisibleElems.Edit | CMethodGUIBase.eVisibleElems.Button1);
-      bool _aborted = true;
-      _aborted = !context.m_GUI.WaitDialogButton1();
+      bool _aborted = !context.m_GUI.WaitDialogButton1();
       if (_aborted) throw new System.Exception("METHOD_ABORT");
       localvar = context.m_GUI.GetEditedValue(localvar);
       context.m_GUI.SetVisibleDialogElems(CMethodGUIBase.eVisibleElems.none);
@@ -2408,8 +2385,7 @@ namespace DeviceDriver.DDMethods
       context.m_GUI.EditValue(localvar);
       context.m_GUI.DialogButton1(CMethodGUIBase.eButtonStatus.Display);
       context.m_GUI.SetVisibleDialogElems(CMethodGUIBase.eVisibleElems.Prompt | CMethodGUIBase.eVisibleElems.Icon | CMethodGUIBase.eVisibleElems.Edit | CMethodGUIBase.eVisibleElems.Button1);
-      bool _aborted = true;
-      _aborted = !context.m_GUI.WaitDialogButton1();
+      bool _aborted = !context.m_GUI.WaitDialogButton1();
       if (_aborted) throw new System.Exception("METHOD_ABORT");
       localvar = context.m_GUI.GetEditedValue(localvar);
       context.m_GUI.SetVisibleDialogElems(CMethodGUIBase.eVisibleElems.none);
@@ -2435,8 +2411,7 @@ namespace DeviceDriver.DDMethods
       context.m_GUI.EditValue(localvar);
       context.m_GUI.DialogButton1(CMethodGUIBase.eButtonStatus.Display);
       context.m_GUI.SetVisibleDialogElems(CMethodGUIBase.eVisibleElems.Prompt | CMethodGUIBase.eVisibleElems.Icon | CMethodGUIBase.eVisibleElems.Edit | CMethodGUIBase.eVisibleElems.Button1);
-      bool _aborted = true;
-      _aborted = !context.m_GUI.WaitDialogButton1();
+      bool _aborted = !context.m_GUI.WaitDialogButton1();
       if (_aborted) throw new System.Exception("METHOD_ABORT");
       localvar = context.m_GUI.GetEditedValue(localvar);
       context.m_GUI.SetVisibleDialogElems(CMethodGUIBase.eVisibleElems.none);
@@ -2462,8 +2437,7 @@ namespace DeviceDriver.DDMethods
       context.m_GUI.EditValue(localvar);
       context.m_GUI.DialogButton1(CMethodGUIBase.eButtonStatus.Display);
       context.m_GUI.SetVisibleDialogElems(CMethodGUIBase.eVisibleElems.Prompt | CMethodGUIBase.eVisibleElems.Icon | CMethodGUIBase.eVisibleElems.Edit | CMethodGUIBase.eVisibleElems.Button1);
-      bool _aborted = true;
-      _aborted = !context.m_GUI.WaitDialogButton1();
+      bool _aborted = !context.m_GUI.WaitDialogButton1();
       if (_aborted) throw new System.Exception("METHOD_ABORT");
       localvar = context.m_GUI.GetEditedValue(localvar);
       context.m_GUI.SetVisibleDialogElems(CMethodGUIBase.eVisibleElems.none);
@@ -2489,8 +2463,7 @@ namespace DeviceDriver.DDMethods
       context.m_GUI.EditValue(localvar);
       context.m_GUI.DialogButton1(CMethodGUIBase.eButtonStatus.Display);
       context.m_GUI.SetVisibleDialogElems(CMethodGUIBase.eVisibleElems.Prompt | CMethodGUIBase.eVisibleElems.Icon | CMethodGUIBase.eVisibleElems.Edit | CMethodGUIBase.eVisibleElems.Button1);
-      bool _aborted = true;
-      _aborted = !context.m_GUI.WaitDialogButton1();
+      bool _aborted = !context.m_GUI.WaitDialogButton1();
       if (_aborted) throw new System.Exception("METHOD_ABORT");
       localvar = context.m_GUI.GetEditedValue(localvar);
       context.m_GUI.SetVisibleDialogElems(CMethodGUIBase.eVisibleElems.none);
@@ -2516,8 +2489,7 @@ namespace DeviceDriver.DDMethods
       context.m_GUI.EditValue(localvar);
       context.m_GUI.DialogButton1(CMethodGUIBase.eButtonStatus.Display);
       context.m_GUI.SetVisibleDialogElems(CMethodGUIBase.eVisibleElems.Prompt | CMethodGUIBase.eVisibleElems.Icon | CMethodGUIBase.eVisibleElems.Edit | CMethodGUIBase.eVisibleElems.Button1);
-      bool _aborted = true;
-      _aborted = !context.m_GUI.WaitDialogButton1();
+      bool _aborted = !context.m_GUI.WaitDialogButton1();
       if (_aborted) throw new System.Exception("METHOD_ABORT");
       localvar = context.m_GUI.GetEditedValue(localvar);
       context.m_GUI.SetVisibleDialogElems(CMethodGUIBase.eVisibleElems.none);
@@ -2546,8 +2518,7 @@ namespace DeviceDriver.DDMethods
       context.m_GUI.EditValue(_str);
       context.m_GUI.DialogButton1(CMethodGUIBase.eButtonStatus.Display);
       context.m_GUI.SetVisibleDialogElems(CMethodGUIBase.eVisibleElems.Prompt | CMethodGUIBase.eVisibleElems.Icon | CMethodGUIBase.eVisibleElems.Edit | CMethodGUIBase.eVisibleElems.Button1);
-      bool _aborted = true;
-      _aborted = !context.m_GUI.WaitDialogButton1();
+      bool _aborted = !context.m_GUI.WaitDialogButton1();
       if (_aborted) throw new System.Exception("METHOD_ABORT");
       localvar = CDeviceDriver.ConvertStringToByteArray(context.m_GUI.GetEditedValue(_str));
       context.m_GUI.SetVisibleDialogElems(CMethodGUIBase.eVisibleElems.none);
@@ -2590,8 +2561,7 @@ namespace DeviceDriver.DDMethods
       context.m_GUI.Prompt(System.String.Format(prompt, _args));
       context.m_GUI.DialogButton1(CMethodGUIBase.eButtonStatus.Display);
       context.m_GUI.SetVisibleDialogElems(CMethodGUIBase.eVisibleElems.Prompt | CMethodGUIBase.eVisibleElems.Icon | CMethodGUIBase.eVisibleElems.Button1);
-      bool _aborted = true;
-      _aborted = !context.m_GUI.WaitDialogButton1();
+      bool _aborted = !context.m_GUI.WaitDialogButton1();
       // Cancelling the acknowledgement aborts the whole method.
       if (_aborted) throw new System.Exception("METHOD_ABORT");
       context.m_GUI.SetVisibleDialogElems(CMethodGUIBase.eVisibleElems.none);
@@ -3288,8 +3258,7 @@ namespace DeviceDriver.DDMethods
       context.m_GUI.PresentChoices(options);
       context.m_GUI.DialogButton1(CMethodGUIBase.eButtonStatus.Display);
       context.m_GUI.SetVisibleDialogElems(CMethodGUIBase.eVisibleElems.Choices | CMethodGUIBase.eVisibleElems.Prompt | CMethodGUIBase.eVisibleElems.Icon | CMethodGUIBase.eVisibleElems.Button1);
-      bool _aborted = true;
-      _aborted = !context.m_GUI.WaitDialogButton1();
+      bool _aborted = !context.m_GUI.WaitDialogButton1();
       if (_aborted) throw new System.Exception("METHOD_ABORT");
       // The selection is read only after confirmation. A cancel throws before the selection is
       // changed.
