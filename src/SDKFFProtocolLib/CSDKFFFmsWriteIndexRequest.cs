@@ -1,4 +1,3 @@
-using System;
 using log4net;
 
 namespace DeviceDriver.SDKFFProtocolLib
@@ -17,7 +16,7 @@ namespace DeviceDriver.SDKFFProtocolLib
         private uint m_VfdHandle;
 
         /// <summary>
-        /// Zugriffsfunktion f³r den VFD-Handle (Handle des FF-Device)
+        /// Zugriffsfunktion für den VFD-Handle (Handle des FF-Device)
         /// </summary>
         public uint VfdHandle
         {
@@ -38,7 +37,7 @@ namespace DeviceDriver.SDKFFProtocolLib
         private object m_RequestData;
 
         /// <summary>
-        /// Zugriffsfunktion f³r die Daten, die geschrieben werden sollen
+        /// Zugriffsfunktion für die Daten, die geschrieben werden sollen
         /// </summary>
         public object RequestData
         {
@@ -75,7 +74,7 @@ namespace DeviceDriver.SDKFFProtocolLib
         private uint m_Index;
 
         /// <summary>
-        /// Zugriffsfunktion f³r den zu schreibenenden Index
+        /// Zugriffsfunktion für den zu schreibenenden Index
         /// </summary>
         public uint Index
         {

@@ -15,7 +15,7 @@ namespace DeviceDriver.SDKFFProtocolLib
         private uint m_SubIndex;
 
         /// <summary>
-        /// Zugriffsfunktion f³r den zu schreibenenden Subindex
+        /// Zugriffsfunktion für den zu schreibenenden Subindex
         /// </summary>
         public uint SubIndex
         {

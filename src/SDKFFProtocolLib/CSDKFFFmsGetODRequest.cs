@@ -1,4 +1,3 @@
-using System;
 using log4net;
 using SDKFFPROTOCOLLib;
 
@@ -8,7 +7,7 @@ namespace DeviceDriver.SDKFFProtocolLib
 	/// <summary>
 	/// deckt die FMS GetOD-Serviceanfrage ab
 	/// </summary>
-    public class CSDKFFmsGetODRequest : CSDKFFFmsServiceError , 
+    public class CSDKFFFmsGetODRequest : CSDKFFFmsServiceError , 
                                         ISDKFFFmsGetOdRequest
     {
         #region Ableitung der Read-Schnittstelle
@@ -18,7 +17,7 @@ namespace DeviceDriver.SDKFFProtocolLib
         private uint _VfdHandle;
 
         /// <summary>
-        /// Zugriffsfunktion f³r den VFD-Handle (Handle des FF-Device)
+        /// Zugriffsfunktion für den VFD-Handle (Handle des FF-Device)
         /// </summary>
         public uint VfdHandle
         {
@@ -39,7 +38,7 @@ namespace DeviceDriver.SDKFFProtocolLib
         private bool _StartFlag;
 
         /// <summary>
-        /// Zugriffsfunktion f³r die den Startindex
+        /// Zugriffsfunktion für die den Startindex
         /// </summary>
         public bool StartFlag
         {
@@ -73,20 +72,20 @@ namespace DeviceDriver.SDKFFProtocolLib
         /// <summary>
         /// Nutzdaten der Antwort
         /// </summary>
-        private object _ReplayData;
+        private object _ReplyData;
 
         /// <summary>
-        /// Zugriffsfunktion f³r die Antwort
+        /// Zugriffsfunktion für die Antwort
         /// </summary>
         public object ReplyData
         {
             get
             {
-                return _ReplayData;
+                return _ReplyData;
             }
             set
             {
-                _ReplayData = value;
+                _ReplyData = value;
             }
         }
 
@@ -97,7 +96,7 @@ namespace DeviceDriver.SDKFFProtocolLib
         private bool _MoreFollows;
 
         /// <summary>
-        /// Zugriffsfunktion f³r die Liste-Ende angefragt
+        /// Zugriffsfunktion für die Liste-Ende angefragt
         /// </summary>
         public bool MoreFollows
         {
@@ -114,7 +113,7 @@ namespace DeviceDriver.SDKFFProtocolLib
         private uint _Index;
 
         /// <summary>
-        /// Zugriffsfunktion f³r OD Index
+        /// Zugriffsfunktion für OD Index
         /// </summary>
         public uint Index
         {
@@ -135,7 +134,7 @@ namespace DeviceDriver.SDKFFProtocolLib
         private uint _NumObjectDescriptions;
 
         /// <summary>
-        /// Zugriffsfunktion f³r private Variable
+        /// Zugriffsfunktion für private Variable
         /// </summary>
         public uint NumObjectDescriptions
         {
@@ -156,7 +155,7 @@ namespace DeviceDriver.SDKFFProtocolLib
         private string _Name;
 
         /// <summary>
-        /// Zugriffsfunktion f³r private Variable
+        /// Zugriffsfunktion für private Variable
         /// </summary>
         public string Name
         {
@@ -173,7 +172,7 @@ namespace DeviceDriver.SDKFFProtocolLib
         private enumSDKFFFmsOdAccessSpecificationType _Type;
 
         /// <summary>
-        /// Zugriffsfunktion f³r private Variable
+        /// Zugriffsfunktion für private Variable
         /// </summary>
         public enumSDKFFFmsOdAccessSpecificationType Type
         {
@@ -192,19 +191,19 @@ namespace DeviceDriver.SDKFFProtocolLib
         /// Every field starts at zero, false or null. A fresh request therefore asks for index 0
         /// with no flags set.
         /// </summary>
-        public CSDKFFmsGetODRequest()
+        public CSDKFFFmsGetODRequest()
         {
             _VfdHandle                  = 0;
             _StartFlag                  = false;
             _AllAttributes              = false;
-            _ReplayData                 = null;
+            _ReplyData                  = null;
             _MoreFollows                = false;
             _Index                      = 0;
             _NumObjectDescriptions      = 0;
         }
 
         #region private Deklarationen
-        static readonly ILog log = LogManager.GetLogger(typeof(CSDKFFmsGetODRequest));
+        static readonly ILog log = LogManager.GetLogger(typeof(CSDKFFFmsGetODRequest));
         #endregion
     }
 }
