@@ -1,5 +1,3 @@
-using System;
-using Types;
 using DeviceDriver.Types;
 
 namespace DeviceDriver.AttributeComputation

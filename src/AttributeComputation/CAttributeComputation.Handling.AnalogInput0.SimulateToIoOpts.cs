@@ -1,7 +1,6 @@
 namespace DeviceDriver.AttributeComputation
 {
     using DeviceDriver.Types;
-    using DeviceDriver.DeviceInteraction;
 
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {

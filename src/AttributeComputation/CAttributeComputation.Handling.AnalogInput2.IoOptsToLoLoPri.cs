@@ -1,4 +1,3 @@
-using DeviceDriver.DeviceInteraction;
 
 using DD = DeviceDriver.Types;
 using Types;

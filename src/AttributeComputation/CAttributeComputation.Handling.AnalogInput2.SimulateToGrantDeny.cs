@@ -1,6 +1,5 @@
 using Types;
 using DeviceDriver.Types;
-using DeviceDriver.DeviceInteraction;
 
 
 namespace DeviceDriver.AttributeComputation

@@ -1,7 +1,3 @@
-using DeviceDriver;
-using DeviceDriver.Types;
-using DeviceDriver.DeviceInteraction;
-
 namespace DeviceDriver.AttributeComputation
 {
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods

@@ -1,9 +1,5 @@
-using System;
-
-
 using Types;
 using DeviceDriver.Types;
-using DeviceDriver.DeviceInteraction;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -1,7 +1,5 @@
 using Types;
-using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
-using DeviceDriver;
 
 namespace DeviceDriver.AttributeComputation
 {

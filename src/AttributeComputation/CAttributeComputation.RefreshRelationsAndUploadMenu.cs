@@ -1,6 +1,5 @@
 using DeviceDriver.Types;
 using Types;
-using DeviceDriver;
 using DeviceDriver.DeviceInteraction;
 using log4net;
 

@@ -1,8 +1,6 @@
 namespace DeviceDriver.AttributeComputation
 {
 
-using System;
-
 using DeviceDriver;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
